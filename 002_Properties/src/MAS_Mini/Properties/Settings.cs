@@ -1,0 +1,13 @@
+namespace MAS_Mini.Properties {
+	[System.CodeDom.Compiler.GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "9.0.0.0")]
+	internal sealed class Settings : System.Configuration.ApplicationSettingsBase {
+		public Settings() {
+		}
+		private static Settings defaultInstance = (Settings)(object)System.Configuration.SettingsBase.Synchronized((System.Configuration.SettingsBase)new Settings());
+		public static Settings Default {
+			get {
+				return defaultInstance;
+			}
+		}
+	}
+}
