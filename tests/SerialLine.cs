@@ -3,6 +3,8 @@ using System.IO;
 using System.Reflection;
 using System.Threading;
 
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 /// <summary>The far end of the serial-line stand-in that the tests run inside (stubs/serial-line).</summary>
 internal static class SerialLine
 {

@@ -121,6 +121,9 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
 		}
 		linever.Text = "Vocaloid Desktop Utility ver3.2";
 	}
+	private void btnOptions_Click(object sender, System.EventArgs e) {
+		SettingDialog.ShowDialog(this);
+	}
 	protected override void Dispose(bool disposing) {
 		if (disposing && components != null) {
 			components.Dispose();
