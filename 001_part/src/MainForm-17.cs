@@ -58,7 +58,7 @@ public sealed partial class MainForm : Form
 				writer.AddResource(StringTable.aup(829660481), historyIndex);
 				writer.AddResource(StringTable.aup(829660494), AltMenuCheck.Checked);
 				writer.AddResource(StringTable.aup(829678240), LogLevelComboBox.SelectedItem);
-				writer.AddResource(StringTable.aup(829678255), act.Checked);
+				writer.AddResource(StringTable.aup(829678255), CurrentTimeCheck.Checked);
 				writer.AddResource(StringTable.aup(829678214), DataBitsComboBox.SelectedItem);
 				writer.AddResource(StringTable.aup(829678228), DelayUpDown.Value);
 				writer.AddResource(StringTable.aup(829678310), ClearOnSendCheck.Checked);

@@ -67,7 +67,7 @@ public sealed partial class MainForm : Form
         this.ChoiceComboBox = new System.Windows.Forms.ComboBox();
         this.PrimaryTextBox = new System.Windows.Forms.TextBox();
         this.PathTextBox = new System.Windows.Forms.TextBox();
-        this.extraCheckBox = new System.Windows.Forms.CheckBox();
+        this.CurrentTimeCheck = new System.Windows.Forms.CheckBox();
         this.CompactModeCheck = new System.Windows.Forms.CheckBox();
         this.SyntaxHighlightCheck = new System.Windows.Forms.CheckBox();
         this.CountNumeric = new System.Windows.Forms.NumericUpDown();
@@ -427,7 +427,7 @@ public sealed partial class MainForm : Form
         this.ConsoleCheck.TabIndex = 142;
         this.ConsoleCheck.Text = "Org.Mtrx.Workset";
         this.ConsoleCheck.UseVisualStyleBackColor = true;
-        this.ConsoleCheck.CheckedChanged += new System.EventHandler(this.OnConsoleCheckChanged);
+        this.ConsoleCheck.CheckedChanged += new System.EventHandler(this.OnUpperCaseChanged);
         // 
         // ToolTipsCheck
         // 
@@ -723,15 +723,15 @@ public sealed partial class MainForm : Form
         this.PathTextBox.TabIndex = 78;
         this.PathTextBox.Text = "600000";
         // 
-        // extraCheckBox
+        // CurrentTimeCheck
         // 
-        this.extraCheckBox.AutoSize = true;
-        this.extraCheckBox.Location = new System.Drawing.Point(117, 234);
-        this.extraCheckBox.Name = "extraCheckBox";
-        this.extraCheckBox.Size = new System.Drawing.Size(43, 17);
-        this.extraCheckBox.TabIndex = 77;
-        this.extraCheckBox.Text = "Laps";
-        this.extraCheckBox.UseVisualStyleBackColor = true;
+        this.CurrentTimeCheck.AutoSize = true;
+        this.CurrentTimeCheck.Location = new System.Drawing.Point(117, 234);
+        this.CurrentTimeCheck.Name = "CurrentTimeCheck";
+        this.CurrentTimeCheck.Size = new System.Drawing.Size(43, 17);
+        this.CurrentTimeCheck.TabIndex = 77;
+        this.CurrentTimeCheck.Text = "Laps";
+        this.CurrentTimeCheck.UseVisualStyleBackColor = true;
         // 
         // CompactModeCheck
         // 
@@ -1220,7 +1220,7 @@ public sealed partial class MainForm : Form
         this.AltMenuItem.Name = "AltMenuItem";
         this.AltMenuItem.Size = new System.Drawing.Size(262, 22);
         this.AltMenuItem.Text = "Include Downtime in Summary Tab";
-        this.AltMenuItem.Click += new System.EventHandler(this.OnAltMenuItemClick);
+        this.AltMenuItem.Click += new System.EventHandler(this.OnRestrictedModeChanged);
         // 
         // StatusMenuItem
         // 
@@ -1256,21 +1256,21 @@ public sealed partial class MainForm : Form
         this.serverRestartMenuItem.Name = "serverRestartMenuItem";
         this.serverRestartMenuItem.Size = new System.Drawing.Size(153, 22);
         this.serverRestartMenuItem.Text = "Zero GMT +0";
-        this.serverRestartMenuItem.Click += new System.EventHandler(this.OnServerRestartMenuItemClick);
+        this.serverRestartMenuItem.Click += new System.EventHandler(this.OnSevenEvenTwoClick);
         // 
         // serverLogMenuItem
         // 
         this.serverLogMenuItem.Name = "serverLogMenuItem";
         this.serverLogMenuItem.Size = new System.Drawing.Size(153, 22);
         this.serverLogMenuItem.Text = "London GMT";
-        this.serverLogMenuItem.Click += new System.EventHandler(this.OnServerLogMenuItemClick);
+        this.serverLogMenuItem.Click += new System.EventHandler(this.OnSevenOddTwoClick);
         // 
         // serverOptionsMenuItem
         // 
         this.serverOptionsMenuItem.Name = "serverOptionsMenuItem";
         this.serverOptionsMenuItem.Size = new System.Drawing.Size(153, 22);
         this.serverOptionsMenuItem.Text = "Local Time";
-        this.serverOptionsMenuItem.Click += new System.EventHandler(this.OnServerOptionsMenuItemClick);
+        this.serverOptionsMenuItem.Click += new System.EventHandler(this.OnEightNoneOneClick);
         // 
         // sessionMenuSeparator
         // 
@@ -1294,21 +1294,21 @@ public sealed partial class MainForm : Form
         this.sessionMenuItemB.Name = "sessionMenuItemB";
         this.sessionMenuItemB.Size = new System.Drawing.Size(171, 22);
         this.sessionMenuItemB.Text = "Google Sweden";
-        this.sessionMenuItemB.Click += new System.EventHandler(this.OnSessionMenuItemBClick);
+        this.sessionMenuItemB.Click += new System.EventHandler(this.OnFirstLanguageClick);
         // 
         // sessionMenuItemC
         // 
         this.sessionMenuItemC.Name = "sessionMenuItemC";
         this.sessionMenuItemC.Size = new System.Drawing.Size(171, 22);
         this.sessionMenuItemC.Text = "Google Germany";
-        this.sessionMenuItemC.Click += new System.EventHandler(this.OnSessionMenuItemCClick);
+        this.sessionMenuItemC.Click += new System.EventHandler(this.OnSecondLanguageClick);
         // 
         // sessionMenuItemD
         // 
         this.sessionMenuItemD.Name = "sessionMenuItemD";
         this.sessionMenuItemD.Size = new System.Drawing.Size(171, 22);
         this.sessionMenuItemD.Text = "On site @Hostname";
-        this.sessionMenuItemD.Click += new System.EventHandler(this.OnSessionMenuItemDClick);
+        this.sessionMenuItemD.Click += new System.EventHandler(this.OnThirdLanguageClick);
         // 
         // editUndoMenuItem
         // 
@@ -1416,7 +1416,7 @@ public sealed partial class MainForm : Form
         this.TopPanel.Controls.Add(this.TrayIconCheck);
         this.TopPanel.Controls.Add(this.CompactModeCheck);
         this.TopPanel.Controls.Add(this.MinimizeToTrayCheck);
-        this.TopPanel.Controls.Add(this.extraCheckBox);
+        this.TopPanel.Controls.Add(this.CurrentTimeCheck);
         this.TopPanel.Controls.Add(this.PathTextBox);
         this.TopPanel.Controls.Add(this.ChoiceComboBox);
         this.TopPanel.Controls.Add(this.PrimaryTextBox);
@@ -1481,7 +1481,7 @@ public sealed partial class MainForm : Form
         this.sessionComboBox.Name = "sessionComboBox";
         this.sessionComboBox.Size = new System.Drawing.Size(79, 21);
         this.sessionComboBox.TabIndex = 191;
-        this.sessionComboBox.SelectedIndexChanged += new System.EventHandler(this.OnSessionSelectionChanged);
+        this.sessionComboBox.SelectedIndexChanged += new System.EventHandler(this.OnFlagsSelectionChanged);
         // 
         // initLabelC
         // 
@@ -1509,7 +1509,7 @@ public sealed partial class MainForm : Form
         this.initScrollBarC.Name = "initScrollBarC";
         this.initScrollBarC.Size = new System.Drawing.Size(48, 18);
         this.initScrollBarC.TabIndex = 188;
-        this.initScrollBarC.ValueChanged += new System.EventHandler(this.OnInitScrollBarCChanged);
+        this.initScrollBarC.ValueChanged += new System.EventHandler(this.UpdateThirdScrollLabel);
         // 
         // initScrollBarD
         // 
@@ -1519,7 +1519,7 @@ public sealed partial class MainForm : Form
         this.initScrollBarD.Name = "initScrollBarD";
         this.initScrollBarD.Size = new System.Drawing.Size(48, 18);
         this.initScrollBarD.TabIndex = 187;
-        this.initScrollBarD.ValueChanged += new System.EventHandler(this.OnInitScrollBarDChanged);
+        this.initScrollBarD.ValueChanged += new System.EventHandler(this.UpdateFourthScrollLabel);
         // 
         // initLabelA
         // 
@@ -1547,7 +1547,7 @@ public sealed partial class MainForm : Form
         this.initScrollBarB.Name = "initScrollBarB";
         this.initScrollBarB.Size = new System.Drawing.Size(48, 18);
         this.initScrollBarB.TabIndex = 184;
-        this.initScrollBarB.ValueChanged += new System.EventHandler(this.OnInitScrollBarBChanged);
+        this.initScrollBarB.ValueChanged += new System.EventHandler(this.UpdateSecondScrollLabel);
         // 
         // initScrollBarA
         // 
@@ -1557,7 +1557,7 @@ public sealed partial class MainForm : Form
         this.initScrollBarA.Name = "initScrollBarA";
         this.initScrollBarA.Size = new System.Drawing.Size(48, 18);
         this.initScrollBarA.TabIndex = 183;
-        this.initScrollBarA.ValueChanged += new System.EventHandler(this.OnInitScrollBarAChanged);
+        this.initScrollBarA.ValueChanged += new System.EventHandler(this.UpdateFirstScrollLabel);
         // 
         // initCheckBox
         // 
@@ -1928,7 +1928,7 @@ public sealed partial class MainForm : Form
         this.LoopCheck.TabIndex = 174;
         this.LoopCheck.Text = "Limit";
         this.LoopCheck.UseVisualStyleBackColor = true;
-        this.LoopCheck.CheckedChanged += new System.EventHandler(this.OnLoopCheckChanged);
+        this.LoopCheck.CheckedChanged += new System.EventHandler(this.OnModeEnabledChanged);
         // 
         // EndingComboBox
         // 
@@ -1939,7 +1939,7 @@ public sealed partial class MainForm : Form
         this.EndingComboBox.Name = "EndingComboBox";
         this.EndingComboBox.Size = new System.Drawing.Size(85, 21);
         this.EndingComboBox.TabIndex = 173;
-        this.EndingComboBox.SelectedIndexChanged += new System.EventHandler(this.OnEndingSelectionChanged);
+        this.EndingComboBox.SelectedIndexChanged += new System.EventHandler(this.OnModeSelectionChanged);
         // 
         // DtrCheck
         // 

@@ -17,8 +17,6 @@ using System.Resources;
 
 public sealed partial class MainForm : Form
 {
-    private CheckBox InspectionCheck;
-
     /// <summary>
     /// Fills the port choice list from IBIS.xml. Only direct children of the root named COM are
     /// used, and each one's text is added as it stands, so repeated names show up twice.
@@ -116,7 +114,7 @@ public sealed partial class MainForm : Form
                         run6_value = xElement.Value;
                     }
                 }
-                ItemPicker.kr(id_value, store_value, run1_value, run2_value, run3_value, run4_value, run5_value, run6_value);
+                ItemPicker.AddEntry(id_value, store_value, run1_value, run2_value, run3_value, run4_value, run5_value, run6_value);
                 NameComboBox.Items.Add(id_value);
             }
         }
@@ -156,12 +154,12 @@ public sealed partial class MainForm : Form
                 IEnumerable<XElement> xe = xy.Elements();
                 foreach(XElement xElement in xe)
                 {
-                    if (xElement.Name == "到着/発車")
+                    if (xElement.Name == "到着発車")
                     {
                         store_value = xElement.Value;
                     }
                 }
-                ItemPicker.kr(id_value, store_value);
+                ItemPicker.AddEntry(id_value, store_value);
                 FilterComboBox.Items.Add(id_value);
             }
         }
@@ -323,7 +321,7 @@ public sealed partial class MainForm : Form
                 }
                 if (xi.Key.ToString() == "Output_inspection_checkbox")
                 {
-                    InspectionCheck.Checked = (bool)xi.Value;
+                    CurrentTimeCheck.Checked = (bool)xi.Value;
                 }
                 if (xi.Key.ToString() == "Voltage_change_combobox")
                 {
@@ -494,9 +492,10 @@ public sealed partial class MainForm : Form
                         data[0] = emptyText + data1;
                     }
                 }
+                // Every piece but the last ended with a line break and is a complete line.
                 for (int i = 0; i < data.Count; i++)
                 {
-                    if (data[i].Contains("\r"))
+                    if (i < data.Count - 1)
                     {
                         if (Preview.AlertModeMenuItem.Checked)
                         {
@@ -504,20 +503,17 @@ public sealed partial class MainForm : Form
                             // lowercase a, lowercase g or NUM4 are not logged.
                             if (!(data[i].Contains('a') || data[i].Contains("NUM4") || data[i].Contains('g')))
                             {
-                                // Substring(1) drops the first character. An empty entry makes it
-                                // throw, and the catch below reports that in a message box.
-                                LogEntry(data[i].Substring(1), Color.Navy, true);
+                                LogEntry(data[i], Color.Navy, true);
                             }
                         }
                         else
                         {
-                            LogEntry(data[i].Substring(1), Color.Navy, true);
+                            LogEntry(data[i], Color.Navy, true);
                         }
                     }
                     else
                     {
-                        // Only the last such piece survives for the next call, because each one
-                        // overwrites the previous value.
+                        // The last piece has no line break yet and is carried to the next call.
                         emptyText = data[i];
                     }
                 }

@@ -160,10 +160,10 @@ public sealed partial class MainForm : Form
         {
             // Random.Next(0, 0) returns 0 without throwing. The index is only used after the count
             // check.
-            index = random.Next(0, this.ItemPicker.NameList.Items.Count);
-            if (this.ItemPicker.NameList.Items.Count > 0)
+            index = random.Next(0, this.ItemPicker.ItemList.Items.Count);
+            if (this.ItemPicker.ItemList.Items.Count > 0)
             {
-                this.NameComboBox.Text = this.ItemPicker.NameList.Items[index].Text;
+                this.NameComboBox.Text = this.ItemPicker.ItemList.Items[index].Text;
             }
         }
         else if (this.ParityComboBox.SelectedIndex == 2)
@@ -182,7 +182,7 @@ public sealed partial class MainForm : Form
             try
             {
                 index = System.Convert.ToInt32(this.NameComboBox.Text);
-                if (index < System.Convert.ToInt32(this.ItemPicker.GetItemCount(this.ItemPicker.NameList)) - 1)
+                if (index < System.Convert.ToInt32(this.ItemPicker.GetItemCount(this.ItemPicker.ItemList)) - 1)
                 {
                     index++;
                     this.NameComboBox.Text = index.ToString(StringTable.Get(829666684));
@@ -732,12 +732,12 @@ public sealed partial class MainForm : Form
         // in this same call.
         if (this.DataBitsComboBox.SelectedIndex == 1)
         {
-            if (this.ItemPicker.FilterList.Items.Count > 0)
+            if (this.ItemPicker.DetailList.Items.Count > 0)
             {
-                index = random.Next(0, this.ItemPicker.FilterList.Items.Count);
-                this.FilterComboBox.Text = this.ItemPicker.FilterList.Items[index].Text;
+                index = random.Next(0, this.ItemPicker.DetailList.Items.Count);
+                this.FilterComboBox.Text = this.ItemPicker.DetailList.Items[index].Text;
                 // Each FilterList row needs at least two sub-items, because index 1 is read.
-                this.ItemTextBox.Text = this.ItemPicker.FilterList.Items[index].SubItems[1].Text;
+                this.ItemTextBox.Text = this.ItemPicker.DetailList.Items[index].SubItems[1].Text;
             }
         }
         else if (this.DataBitsComboBox.SelectedIndex == 2)
@@ -751,7 +751,7 @@ public sealed partial class MainForm : Form
                 index = System.Convert.ToInt32(this.FilterComboBox.Text);
                 // As with the name above, invalid text is ignored, stepping up stops at
                 // GetItemCount - 1, and stepping down stops at 0.
-                if (index < System.Convert.ToInt32(this.ItemPicker.GetItemCount(this.ItemPicker.FilterList)) - 1)
+                if (index < System.Convert.ToInt32(this.ItemPicker.GetItemCount(this.ItemPicker.DetailList)) - 1)
                 {
                     index++;
                     this.FilterComboBox.Text = index.ToString(StringTable.Get(829666684));

@@ -689,8 +689,8 @@ public sealed partial class MainForm : Form
     private void ConfirmActiveEntry(object sender, EventArgs e)
     {
         // Requires a focused control, because ActiveControl.Name throws when nothing is active.
-        // Any control other than "aex" goes to the second lookup.
-        if (this.ActiveControl.Name == "aex")
+        // Any control other than "NameComboBox" goes to the second lookup.
+        if (this.ActiveControl.Name == "NameComboBox")
         {
             this.LookupEntry(sender, e);
         }
@@ -702,7 +702,7 @@ public sealed partial class MainForm : Form
 
     private void ClearActiveControl(object sender, EventArgs e)
     {
-        if (this.ActiveControl.Name == "aex")
+        if (this.ActiveControl.Name == "NameComboBox")
         {
             // SelectedText replaces only the selected part of the box text, or inserts at the
             // caret when nothing is selected.
@@ -711,20 +711,20 @@ public sealed partial class MainForm : Form
         }
         else
         {
-            if (this.ActiveControl.Name == "adh")
+            if (this.ActiveControl.Name == "FilterComboBox")
             {
                 this.FilterComboBox.SelectedText = "0.0";
                 this.LookupSecondEntry(sender, e);
             }
             else
             {
-                if (this.ActiveControl.Name == "acv")
+                if (this.ActiveControl.Name == "PathTextBox")
                 {
                     this.PathTextBox.Text = "50";
                 }
                 else
                 {
-                    if (this.ActiveControl.Name == "acu")
+                    if (this.ActiveControl.Name == "PrimaryTextBox")
                     {
                         this.PrimaryTextBox.Text = "0.0";
                     }

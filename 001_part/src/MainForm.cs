@@ -256,12 +256,12 @@ public sealed partial class MainForm : Form {
         this.frames = new System.Collections.Generic.List<byte[]>();
         this.InitializeComponent();
         // Reapply the 7-E-2 framing from the fields, which match the values passed to the
-        // SerialPort at 18. A change to the framing must be made in both places. ApplySettings
+        // SerialPort at 18. A change to the framing must be made in both places. LoadLanguageSetting
         // runs only after this.
         this.Port.Parity = this.parity;
         this.Port.DataBits = this.dataBits;
         this.Port.StopBits = this.stopBits;
-        this.ApplySettings();
+        this.LoadLanguageSetting();
         // A Write that cannot finish within 2500 ms throws TimeoutException instead of blocking
         // the UI thread indefinitely.
         this.Port.WriteTimeout = 2500;
@@ -429,7 +429,7 @@ public sealed partial class MainForm : Form {
     private System.Windows.Forms.CheckBox OptionCheck;
     private System.Windows.Forms.CheckBox SyntaxHighlightCheck;
     private System.Windows.Forms.CheckBox CompactModeCheck;
-    private System.Windows.Forms.CheckBox auxCheck;
+    private System.Windows.Forms.CheckBox CurrentTimeCheck;
     private System.Windows.Forms.TextBox PrimaryTextBox;
     private System.Windows.Forms.TextBox PathTextBox;
     private System.Windows.Forms.ComboBox ChoiceComboBox;
@@ -517,7 +517,7 @@ public sealed partial class MainForm : Form {
     private System.Windows.Forms.ToolStripMenuItem stopBitsMenuItem;
     private System.Windows.Forms.ToolStripMenuItem stopBitsResetMenuItem;
     private System.Windows.Forms.ComboBox DataBitsComboBox;
-    private System.Windows.Forms.Label flowLabel;
+    private System.Windows.Forms.Label limitLabel;
     private System.Windows.Forms.Label flowModeLabel;
     private System.Windows.Forms.Label flowStatusLabel;
     private System.Windows.Forms.Panel RightPanel;

@@ -109,7 +109,7 @@ public sealed partial class MessageEncoder
     }
 
     // Methode zur Anpassung der Werte in den Puffer
-    private static string FitToWidth(string text, int width)
+    internal static string FitToWidth(string text, int width)
     {
         // declare & initialize variables
         StringBuilder builder = new StringBuilder();
@@ -426,7 +426,7 @@ public sealed partial class MessageEncoder
         private int length;
         private byte[] frameBytes;
 
-        private string recordType = string.Empty;
+        private string recordType = "DUN";
         private string text = string.Empty;
 
         // Klassenkonstructor
@@ -481,7 +481,7 @@ public sealed partial class MessageEncoder
         private int length;
         private bool flag;
 
-        private string recordType = string.Empty;
+        private string recordType = "AEDU";
         private string text = string.Empty;
 
         // Variablen der Klasse
@@ -519,7 +519,7 @@ public sealed partial class MessageEncoder
     {
         // Variablen der Klasse
         private string text = string.Empty;
-        private string recordType = string.Empty;
+        private string recordType = "EU";
         private int minLength = 4;
         private int maxLength = 4;
 
