@@ -138,4 +138,108 @@ public class IBISutilityTests
             Assert.Equal("Flughafen", panel.Get<TextBox>("NoteTextBox").Text);
         }
     }
+
+    private static string TempFile(string name) => Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + name);
+
+    private static void TickAndConfirm(Form form, int row)
+    {
+        var dialog = (CheckListDialog)form;
+        dialog.ItemList.Items[row].Checked = true;
+        Ui.Field<Button>(dialog, "okButton").PerformClick();
+    }
+
+    [Fact]
+    public void TheItemPickerOpensWithBothListsFilled()
+    {
+        using (var panel = new Panel())
+        {
+            int runs = -1, stations = -1;
+            Ui.Answer(() => panel.Click("fileExitMenuItem"), "FileListForm", form =>
+            {
+                var picker = (FileListForm)form;
+                runs = picker.ItemList.Items.Count;
+                stations = picker.DetailList.Items.Count;
+                picker.Close();
+            });
+            Assert.Equal(new[] { 4, 3 }, new[] { runs, stations });
+        }
+    }
+
+    [Fact]
+    public void TickedRunsAndStationsBecomeEntries()
+    {
+        using (var panel = new Panel())
+        {
+            Ui.Answer(() => panel.Click("stopBitsMenuItem"), "CheckListDialog", form => TickAndConfirm(form, 1));
+            Ui.Answer(() => panel.Click("stopBitsResetMenuItem"), "CheckListDialog", form => TickAndConfirm(form, 2));
+            Assert.Equal(new[] { "mdlElementNameDelfer0002", "IBISModelPinModelNameDelf0003" }, panel.Get<System.Collections.Generic.List<string>>("Entries"));
+        }
+    }
+
+    [Fact]
+    public void EntriesAreEditedClearedSavedLoadedAndAppliedOneAStart()
+    {
+        using (var panel = new Panel())
+        {
+            var entries = panel.Get<System.Collections.Generic.List<string>>("Entries");
+            Ui.Answer(() => panel.Click("hostRefreshMenuItem"), "TextInputDialog", form =>
+            {
+                var dialog = (TextInputDialog)form;
+                dialog.InputText.Text = "mdlElementNameDelferfirst\n\nsecond ";
+                Ui.Field<Button>(dialog, "okButton").PerformClick();
+            });
+            Assert.Equal(new[] { "first", "second" }, entries);
+            string file = TempFile(".xml");
+            try
+            {
+                Ui.AnswerFileDialog(() => panel.Click("printMenuItem"), file);
+                Assert.Equal(new[] { "first", "second" }, System.Xml.Linq.XElement.Load(file).Elements("entryInfo").Select(e => e.Value));
+                panel.Click("hostResetMenuItem");
+                Assert.Empty(entries);
+                Ui.AnswerFileDialog(() => panel.Click("importMenuItem"), file);
+                Assert.Equal(new[] { "first", "second" }, entries);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+            panel.Get<ComboBox>("PortNameComboBox").SelectedIndex = 1;
+            var start = panel.Get<Button>("openButton");
+            start.PerformClick();
+            Assert.Equal(1, Ui.Field<int>(panel.Form, "ProcessedCount"));
+            start.PerformClick();
+            Assert.Equal(0, Ui.Field<int>(panel.Form, "ProcessedCount"));
+        }
+    }
+
+    [Fact]
+    public void AModelFileListsItsMarkedLinesAndTickedSelectorsBecomeRows_ATooLargeFileIsRefused()
+    {
+        string file = TempFile(".all");
+        try
+        {
+            File.WriteAllBytes(file, System.Text.Encoding.ASCII.GetBytes("\u0001\u0002aA~<ModelSelector Name=\"m1\">\r..zAplain line\r\u0007zA~<ComponentProperty Name=\"p\">\r\n"));
+            using (var panel = new Panel())
+            {
+                string[] listed = null;
+                Ui.Answer(() => Ui.AnswerFileDialog(() => panel.Click("hostMenuItem"), file), "CheckListDialog", form =>
+                {
+                    var dialog = (CheckListDialog)form;
+                    listed = dialog.ItemList.Items.Cast<ListViewItem>().Select(item => item.Text).ToArray();
+                    dialog.SelectAllCheckBox.Checked = true;
+                    Ui.Field<Button>(dialog, "okButton").PerformClick();
+                });
+                Assert.Equal(new[] { "~<ModelSelector Name=\"m1\">", "plain line", "~<ComponentProperty Name=\"p\">" }, listed);
+                var rows = panel.Get<FileListForm>("ItemPicker").ItemList.Items.Cast<ListViewItem>().Skip(4).ToArray();
+                Assert.Equal(new[] { "0003", "0004" }, rows.Select(row => row.Text));
+                Assert.Equal(new[] { listed[0], listed[2] }, rows.Select(row => row.SubItems[3].Text));
+                File.WriteAllBytes(file, new byte[0x80001]);
+                Assert.Contains("larger than 512 KiB", Ui.AnswerMessageBox(() => Ui.AnswerFileDialog(() => panel.Click("hostMenuItem"), file)));
+            }
+        }
+        finally
+        {
+            File.Delete(file);
+        }
+    }
 }

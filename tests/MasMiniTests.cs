@@ -33,10 +33,10 @@ public class MasMiniTests
             var options = Ui.Field<Button>(form, "btnOptions");
             var dialog = Ui.Field<MAS::OptionsForm>(form, "SettingDialog");
             bool shown = false;
-            Ui.Answer(options.PerformClick, () => { shown = dialog.Visible; Ui.Field<Button>(dialog, "btnOK").PerformClick(); });
+            Ui.Answer(options.PerformClick, "OptionsForm", form => { shown = form == dialog; Ui.Field<Button>(dialog, "btnOK").PerformClick(); });
             Assert.True(shown);
             Assert.Equal(DialogResult.OK, dialog.DialogResult);
-            Ui.Answer(options.PerformClick, () => Ui.Field<Button>(dialog, "btnCANCEL").PerformClick());
+            Ui.Answer(options.PerformClick, "OptionsForm", form => Ui.Field<Button>(dialog, "btnCANCEL").PerformClick());
             Assert.Equal(DialogResult.Cancel, dialog.DialogResult);
             Assert.False(dialog.Visible);
         }

@@ -31,7 +31,7 @@ public sealed partial class MainForm : Form
                     // file passes, finds no segments, and still opens an empty list.
                     if (reader.BaseStream.Length <= 0x80000)
                     {
-                        // Collect printable segments that start at an 'aA' or 'zA' marker and end at a carriage return.
+                        // Collect printable segments that follow an 'aA' or 'zA' marker and end at a carriage return.
                         reader.BaseStream.Position = 0;
                         byte[] data = reader.ReadBytes((Int32)reader.BaseStream.Length);
 
@@ -50,12 +50,12 @@ public sealed partial class MainForm : Form
                             if ((data[index] == 0x61 || data[index] == 0x7A) && (data[index + 1] == 0x41))
                             {
                                 markerFound = true;
-                                startIndex = (Int32)index;
+                                startIndex = (Int32)index + 2;
                             }
 
-                            // The segment runs from the marker up to but not including the
-                            // carriage return. For a marker at 100 and a CR at 130, bytes 100..129
-                            // are copied, 30 bytes.
+                            // The segment runs from after the marker up to but not including the
+                            // carriage return. For a marker at 100 and a CR at 130, bytes 102..129
+                            // are copied, 28 bytes.
                             if (markerFound == true && data[index] == 0x0D)
                             {
                                 endIndex = index;
