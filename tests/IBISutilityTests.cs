@@ -242,4 +242,144 @@ public class IBISutilityTests
             File.Delete(file);
         }
     }
+
+    private static void Leave(Control box) =>
+        typeof(Control).GetMethod("OnLeave", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
+
+    [Fact]
+    public void SlotPagesKeepWhatLeftTheBoxesAndAreCleared()
+    {
+        using (var panel = new Panel())
+        {
+            var note = panel.Get<TextBox>("NoteTextBox");
+            var title = panel.Get<TextBox>("TitleTextBox");
+            var page = panel.Get<TrackBar>("delayTrackBar");
+            note.Text = "first page";
+            Leave(note);
+            page.Value = 2;
+            title.Text = "second page";
+            Leave(title);
+            page.Value = 1;
+            Assert.Equal(new[] { "first page", "" }, new[] { note.Text, title.Text });
+            page.Value = 2;
+            Assert.Equal(new[] { "", "second page" }, new[] { note.Text, title.Text });
+            panel.Click("mainContextMenuItem");
+            Assert.Equal(new[] { "", "", "1" }, new[] { note.Text, title.Text, page.Value.ToString() });
+            page.Value = 2;
+            Assert.Equal("", title.Text);
+        }
+    }
+
+    [Fact]
+    public void TheFormatButtonsPutTheComposedTextOnOkAndKeepTheirTextOnCancel()
+    {
+        using (var panel = new Panel())
+        {
+            var format = panel.Get<FilterForm>("format");
+            panel.Get<ComboBox>("FontComboBox").SelectedIndex = 6;
+            Ui.Answer(() => panel.Get<Button>("loginButton").PerformClick(), "FilterForm", form =>
+            {
+                format.targetComboBox.SelectedIndex = 1;
+                format.includeHeaderCheckBox.Checked = true;
+                format.okButton.PerformClick();
+            });
+            Assert.Equal("triser" + format.encodingComboBox.SelectedItem + "TriseR" + format.formatComboBox.SelectedItem, panel.Get<TextBox>("FirstFormatTextBox").Text);
+            Ui.Answer(() => panel.Get<Button>("resetButton").PerformClick(), "FilterForm", form => Ui.Field<Button>(format, "Button_CANCEL").PerformClick());
+            Assert.Equal("Off", panel.Get<TextBox>("SecondFormatTextBox").Text);
+        }
+    }
+
+    [Fact]
+    public void TheLogWindowShowsHidesDocksClearsAndTurnsToAlertMode()
+    {
+        using (var panel = new Panel())
+        {
+            var log = panel.Preview;
+            panel.Click("aboutMenuItem");
+            Assert.True(log.Visible);
+            panel.Click("hostPortMenuItem");
+            Assert.Equal(new System.Drawing.Point(panel.Form.Location.X + panel.Form.Width, panel.Form.Location.Y), log.Location);
+            log.LogTextBox.AppendText("line");
+            log.ClearMenuItem.PerformClick();
+            Assert.Equal("", log.LogTextBox.Text);
+            log.AlertModeMenuItem.PerformClick();
+            Assert.Equal(new object[] { "Log - alert mode", System.Drawing.Color.Red }, new object[] { log.Text, log.ForeColor });
+            log.AlertModeMenuItem.PerformClick();
+            Assert.Equal("Log", log.Text);
+            panel.Click("aboutMenuItem");
+            Assert.False(log.Visible);
+        }
+    }
+
+    [Fact]
+    public void TheAboutItemOpensTheAboutDialog()
+    {
+        using (var panel = new Panel())
+        {
+            Ui.Answer(() => panel.Click("editRedoMenuItem"), "AboutForm", form => form.Close());
+        }
+    }
+
+    [Fact]
+    public void ChoosingAnotherLanguageShowsTheRestartNoticeAndChecksOnlyThatItem()
+    {
+        using (var panel = new Panel())
+        {
+            Assert.Contains("Restart the program", Ui.AnswerMessageBox(() => panel.Click("sessionMenuItemC")));
+            Assert.Equal(new[] { false, true, false }, new[] { "sessionMenuItemB", "sessionMenuItemC", "sessionMenuItemD" }.Select(item => panel.Get<ToolStripMenuItem>(item).Checked));
+            Assert.Equal(1, Ui.Field<int>(panel.Form, "saveCount"));
+        }
+    }
+
+    [Fact]
+    public void ResetClearsTheFields_TheSlotsEmpty_AndTheActiveBoxIsLookedUpOrCleared()
+    {
+        using (var panel = new Panel())
+        {
+            panel.Get<CheckBox>("AutoSaveCheck").Checked = true;
+            panel.Get<TextBox>("NoteTextBox").Text = "text";
+            panel.Click("editMenuItem");
+            Assert.False(panel.Get<CheckBox>("AutoSaveCheck").Checked);
+            Assert.Equal(new[] { "", "Normal" }, new[] { panel.Get<TextBox>("NoteTextBox").Text, panel.Get<ComboBox>("PrefixComboBox").Text });
+            var item = panel.Get<TextBox>("ItemTextBox");
+            item.Text = "slot";
+            Leave(item);
+            panel.Click("hostConnectMenuItem");
+            Assert.Equal(new[] { "", "", "", "" }, panel.Get<string[]>("ItemSlots"));
+            var name = panel.Get<ComboBox>("NameComboBox");
+            name.Text = "0002";
+            panel.Get<TextBox>("NoteTextBox").Text = "changed";
+            panel.Form.ActiveControl = name;
+            panel.Click("toolRunMenuItem");
+            Assert.Equal("Flughafen", panel.Get<TextBox>("NoteTextBox").Text);
+            var path = panel.Get<TextBox>("PathTextBox");
+            path.Text = "123";
+            panel.Form.ActiveControl = path;
+            panel.Click("toolStopMenuItem");
+            Assert.Equal("50", path.Text);
+        }
+    }
+
+    [Fact]
+    public void ClosingTheWindowWritesTheSettingsAndListFiles()
+    {
+        string[] files = new[] { 829660297, 829677934, 829661153, 829661001 }
+            .Select(id => Path.Combine(AppDirectory, (string)typeof(MainForm).Assembly.GetType("StringTable").GetMethod("aup").Invoke(null, new object[] { id }))).ToArray();
+        try
+        {
+            var panel = new Panel();
+            panel.Form.Close();
+            panel.Port.Close();
+            Assert.All(files, file => Assert.True(File.Exists(file), file));
+            using (var reader = new ResourceReader(files[0]))
+            {
+                Assert.Equal(60, reader.Cast<System.Collections.DictionaryEntry>().Count());
+            }
+            Assert.Equal(4, System.Xml.Linq.XElement.Load(files[2]).Elements().Count());
+        }
+        finally
+        {
+            foreach (string file in files) File.Delete(file);
+        }
+    }
 }

@@ -42,8 +42,14 @@ internal static class Ui
             }
         };
         timer.Start();
-        open();
-        timer.Dispose();
+        try
+        {
+            open();
+        }
+        finally
+        {
+            timer.Dispose();
+        }
         if (!answered) throw new Xunit.Sdk.XunitException(formType + " never opened");
     }
 
