@@ -42,6 +42,26 @@ public class IBISutilityTests
     }
 
     [Fact]
+    public void AStoredLanguageIndexPicksItsResourceSet()
+    {
+        string choice = Path.Combine(AppDirectory, "AppLanguage.txt");
+        File.WriteAllText(choice, "2\n");
+        try
+        {
+            using (var form = new MainForm())
+            {
+                Ui.Field<System.IO.Ports.SerialPort>(form, "Port").Close();
+                Assert.Equal("開始", Ui.Field<Button>(form, "openButton").Text);
+                Assert.True(Ui.Field<ToolStripMenuItem>(form, "sessionMenuItemD").Checked);
+            }
+        }
+        finally
+        {
+            File.Delete(choice);
+        }
+    }
+
+    [Fact]
     public void StartAndShiftSSendTheEnabledFramesAndLogThem()
     {
         using (var panel = new Panel())
