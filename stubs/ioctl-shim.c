@@ -33,7 +33,6 @@ int ioctl(int fd, unsigned long request, ...)
     return result;
 }
 
-
 int tcsetattr(int fd, int actions, const struct termios *settings)
 {
     static int (*real_tcsetattr)(int, int, const struct termios *);

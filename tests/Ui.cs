@@ -65,7 +65,7 @@ internal static class Ui
     }
 
     /// <summary>The text a message box shows: Mono's message box keeps it in a field of its form.</summary>
-    public static string MessageText(Form box) =>
+    private static string MessageText(Form box) =>
         string.Join("|", box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
             .Where(field => field.FieldType == typeof(string)).Select(field => (string)field.GetValue(box)));
 

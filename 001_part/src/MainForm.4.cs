@@ -736,7 +736,7 @@ public sealed partial class MainForm : Form
             {
                 index = random.Next(0, this.ItemPicker.DetailList.Items.Count);
                 this.FilterComboBox.Text = this.ItemPicker.DetailList.Items[index].Text;
-                // Each FilterList row needs at least two sub-items, because index 1 is read.
+                // Each DetailList row needs at least two sub-items, because index 1 is read.
                 this.ItemTextBox.Text = this.ItemPicker.DetailList.Items[index].SubItems[1].Text;
             }
         }
