@@ -78,6 +78,35 @@ public class IBISutilityTests
     }
 
     [Fact]
+    public void AFrameThatTimesOutIsLoggedAsTheErrorAndThePortIsOpenAgain()
+    {
+        using (var panel = new Panel())
+        using (var stalled = new SerialLine.Stalled())
+        {
+            panel.Port.Close();
+            panel.Set("Port", stalled.Port);
+            panel.Get<CheckBox>("AutoSaveCheck").Checked = true;
+            panel.Get<ComboBox>("PrefixComboBox").Text = "26";
+            panel.Get<Button>("openButton").PerformClick();
+            Assert.StartsWith("The operation has timed", panel.Preview.LogTextBox.Lines[0]);
+            Assert.True(stalled.Port.IsOpen);
+        }
+    }
+
+    [Fact]
+    public void TheCountAndSessionStepChoicesAreIndependent()
+    {
+        using (var panel = new Panel())
+        {
+            panel.Get<ComboBox>("ExtraComboBox").SelectedIndex = 1;
+            Assert.Equal(0, panel.Get<ComboBox>("OptionComboBox").SelectedIndex);
+            decimal count = panel.Get<NumericUpDown>("CountNumeric").Value, session = panel.Get<NumericUpDown>("sessionNumeric").Value;
+            panel.Get<Button>("openButton").PerformClick();
+            Assert.Equal(new[] { count, session + 1 }, new[] { panel.Get<NumericUpDown>("CountNumeric").Value, panel.Get<NumericUpDown>("sessionNumeric").Value });
+        }
+    }
+
+    [Fact]
     public void CyclicSendingSendsOnEachTickAtTheChosenIntervalUntilUnchecked()
     {
         using (var panel = new Panel())
@@ -299,7 +328,10 @@ public class IBISutilityTests
             panel.Get<ComboBox>("FontComboBox").SelectedIndex = 6;
             Ui.Answer(() => panel.Get<Button>("loginButton").PerformClick(), "FilterForm", form =>
             {
+                format.sourceComboBox.SelectedIndex = 2;
                 format.targetComboBox.SelectedIndex = 1;
+                Assert.Equal(2, format.sourceComboBox.SelectedIndex);
+                format.sourceComboBox.SelectedIndex = 1;
                 format.includeHeaderCheckBox.Checked = true;
                 format.okButton.PerformClick();
             });
@@ -328,6 +360,12 @@ public class IBISutilityTests
             Assert.Equal("Log", log.Text);
             panel.Click("aboutMenuItem");
             Assert.False(log.Visible);
+            log.Show();
+            log.Close();
+            Assert.False(log.Visible || log.IsDisposed);
+            var exit = new FormClosingEventArgs(CloseReason.ApplicationExitCall, false);
+            typeof(Form).GetMethod("OnFormClosing", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(log, new object[] { exit });
+            Assert.False(exit.Cancel);
         }
     }
 
@@ -372,6 +410,16 @@ public class IBISutilityTests
             panel.Form.ActiveControl = name;
             panel.Click("toolRunMenuItem");
             Assert.Equal("Flughafen", panel.Get<TextBox>("NoteTextBox").Text);
+            var filter = panel.Get<ComboBox>("FilterComboBox");
+            filter.Text = "0002";
+            foreach (var box in new[] { name, filter })
+            {
+                box.Text = "0002";
+                box.Select(4, 0);
+                panel.Form.ActiveControl = box;
+                panel.Click("toolStopMenuItem");
+                Assert.Equal("0.0", box.Text);
+            }
             var path = panel.Get<TextBox>("PathTextBox");
             path.Text = "123";
             panel.Form.ActiveControl = path;
@@ -383,13 +431,17 @@ public class IBISutilityTests
     [Fact]
     public void ClosingTheWindowWritesTheSettingsAndListFiles()
     {
-        string[] files = new[] { 829660297, 829677934, 829661153, 829661001 }
+        string[] files = new[] { 829660297, 829677934, 829661153, 829661001, 829661169, 829660320 }
             .Select(id => Path.Combine(AppDirectory, (string)typeof(MainForm).Assembly.GetType("StringTable").GetMethod("aup").Invoke(null, new object[] { id }))).ToArray();
         try
         {
-            var panel = new Panel();
-            panel.Form.Close();
-            panel.Port.Close();
+            Directory.SetCurrentDirectory(Path.GetTempPath());
+            for (int i = 0; i < 2; i++)
+            {
+                var panel = new Panel();
+                panel.Form.Close();
+                panel.Port.Close();
+            }
             Assert.All(files, file => Assert.True(File.Exists(file), file));
             using (var reader = new ResourceReader(files[0]))
             {
@@ -399,6 +451,7 @@ public class IBISutilityTests
         }
         finally
         {
+            Directory.SetCurrentDirectory(AppDirectory);
             foreach (string file in files) File.Delete(file);
         }
     }

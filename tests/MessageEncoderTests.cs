@@ -65,4 +65,40 @@ public class MessageEncoderTests
         Assert.Equal(Frame("STH005"), new MessageEncoder.LineRecord(true, "5", MessageEncoder.LineRecord.LengthMode.Short).GetFrameBytes());
         Assert.Equal(Frame("STH000005"), new MessageEncoder.LineRecord(true, "5", MessageEncoder.LineRecord.LengthMode.slow).GetFrameBytes());
     }
+
+    [Fact]
+    public void PrinterRecordsSendTheirUmlautCodesAsBytes()
+    {
+        byte[] report = new MessageEncoder.ReportRecord("1234", "56", "", "Ü", "", false, '1', '2', "0").GetFrameBytes();
+        byte[] detail = new MessageEncoder.DetailRecord("Ü", "", 1, false, true, '1', '2', '3', "0", "1234", "56", "").GetFrameBytes();
+        Assert.Contains((byte)'Ì', report);
+        Assert.Contains((byte)'Ì', detail);
+    }
+
+    [Fact]
+    public void DetailRecordSendsItsTrailerMarkersAsTheyAre()
+    {
+        string frame = Encoding.ASCII.GetString(new MessageEncoder.DetailRecord("A", "B", 1, false, true, '1', '2', '3', "X", "1234", "56", "").GetFrameBytes());
+        Assert.Contains("a12\u0004" + "16F13X\r", frame);
+    }
+
+    [Fact]
+    public void EscapedUmlautsCountTowardTheBlocksAndThePadding()
+    {
+        Assert.Equal(Frame("\u000211Gra\u000en\n\n" + new string(' ', 5) + "\n412"), new MessageEncoder.NoteRecord("Grün", "", 1, "12").GetFrameBytes());
+        Assert.Equal(Frame("AB2Gra\u000en 0 "), new MessageEncoder.ReceiptRecord(true, "Grün", false).GetFrameBytes());
+    }
+
+    [Fact]
+    public void RecordsRecomposedBySettersKeepTheirForm()
+    {
+        var receipt = new MessageEncoder.ReceiptRecord(true, "ABCDE");
+        receipt.SetText("ABCDEF");
+        Assert.Equal(Frame("AAB1ABCDEF" + new string(' ', 10)), receipt.GetFrameBytes());
+        var payment = new MessageEncoder.PaymentRecord("AB", 5, true, 3);
+        payment.SetPadWidth(4);
+        Assert.Equal(Frame("\u00025" + "1STG14AB" + new string(' ', 9)), payment.GetFrameBytes());
+        payment.SetPadded(false);
+        Assert.Equal(Frame("\u00025" + "1AB" + new string(' ', 14)), payment.GetFrameBytes());
+    }
 }

@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Diagnostics;
+using System.IO.Ports;
 using System.Reflection;
 using System.Threading;
 
@@ -46,5 +48,32 @@ internal static class SerialLine
         try { Assembly.Load(assemblyName).EntryPoint.Invoke(null, new object[] { args }); }
         finally { Console.SetOut(console); }
         return output.ToString();
+    }
+
+    /// <summary>
+    /// A second line, a fresh socat pty pair whose far end nobody reads: once the bytes written
+    /// here have filled its buffers, the next write times out. The port is open and full.
+    /// </summary>
+    public sealed class Stalled : IDisposable
+    {
+        private readonly Process socat;
+        public readonly SerialPort Port;
+
+        public Stalled()
+        {
+            string link = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            socat = Process.Start("socat", $"pty,raw,echo=0,link={link} pty,raw,echo=0,link={link}.far");
+            for (int i = 0; i < 100 && !File.Exists(link); i++) Thread.Sleep(50);
+            Port = new SerialPort(link) { WriteTimeout = 200 };
+            Port.Open();
+            try { while (true) Port.Write(new byte[4096], 0, 4096); }
+            catch (TimeoutException) { }
+        }
+
+        public void Dispose()
+        {
+            Port.Close();
+            socat.Kill();
+        }
     }
 }

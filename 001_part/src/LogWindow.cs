@@ -72,13 +72,16 @@ public sealed class LogWindow : Form
 	}
 
 	/// <summary>
-	/// Every close request is cancelled and turned into a hide, so the log text survives and the
-	/// window can be shown again.
+	/// A close by the user is cancelled and turned into a hide, so the log text survives and the
+	/// window can be shown again. Application exit and shutdown close it.
 	/// </summary>
 	private void LogWindow_FormClosing(object sender, FormClosingEventArgs e)
 	{
-		this.Hide();
-		e.Cancel = true;
+		if (e.CloseReason == CloseReason.UserClosing)
+		{
+			this.Hide();
+			e.Cancel = true;
+		}
 	}
 
 	private void ClearMenuItem_Click(object sender, EventArgs e)

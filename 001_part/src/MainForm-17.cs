@@ -125,10 +125,10 @@ public sealed partial class MainForm : Form
 				// Rotation keeps one backup. An existing backup is deleted and the current file
 				// moved into its place. With no backup yet, the new content is saved as the backup
 				// too.
-				if (File.Exists(StringTable.aup(829661153)) == true) {
-					if (File.Exists(StringTable.aup(829661169)) == true) {
-						File.Delete(StringTable.aup(829661169));
-						File.Move(StringTable.aup(829661153), StringTable.aup(829661169));
+				if (File.Exists(Path.Combine(appDirectory, StringTable.aup(829661153))) == true) {
+					if (File.Exists(Path.Combine(appDirectory, StringTable.aup(829661169))) == true) {
+						File.Delete(Path.Combine(appDirectory, StringTable.aup(829661169)));
+						File.Move(Path.Combine(appDirectory, StringTable.aup(829661153)), Path.Combine(appDirectory, StringTable.aup(829661169)));
 					} else {
 						itemsRoot.Save(Path.Combine(appDirectory, StringTable.aup(829661169)));
 					}
@@ -150,10 +150,10 @@ public sealed partial class MainForm : Form
 					});
 					detailsRoot.Add(entry);
 				}
-				if (File.Exists(StringTable.aup(829661001)) == true) {
-					if (File.Exists(StringTable.aup(829660320)) == true) {
-						File.Delete(StringTable.aup(829660320));
-						File.Move(StringTable.aup(829661001), StringTable.aup(829660320));
+				if (File.Exists(Path.Combine(appDirectory, StringTable.aup(829661001))) == true) {
+					if (File.Exists(Path.Combine(appDirectory, StringTable.aup(829660320))) == true) {
+						File.Delete(Path.Combine(appDirectory, StringTable.aup(829660320)));
+						File.Move(Path.Combine(appDirectory, StringTable.aup(829661001)), Path.Combine(appDirectory, StringTable.aup(829660320)));
 					} else {
 						detailsRoot.Save(Path.Combine(appDirectory, StringTable.aup(829660320)));
 					}
@@ -235,7 +235,7 @@ public sealed partial class MainForm : Form
 							SuffixComboBox.Text = parts[1].Trim();
 							hostNameTextBox.Text = parts[2].Trim();
 						} else if (item.SubItems[2].Text != string.Empty) {
-							PrefixComboBox.Text = item.SubItems[2].Text;
+							PrefixComboBox.Text = item.SubItems[2].Text.Trim();
 						} else {
 							PrefixComboBox.Text = StringTable.aup(829653866);
 							SuffixComboBox.Text = StringTable.aup(829667506);

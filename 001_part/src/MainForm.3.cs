@@ -78,8 +78,10 @@ public sealed partial class MainForm : Form
             IEnumerable<XElement> xs = root.Elements();
             foreach(XElement xy in xs)
             {
-                // The string cast yields null when the ID attribute is absent.
+                // The string cast yields null when the ID attribute is absent. An element the entry
+                // lacks leaves its value empty.
                 id_value = (string)xy.Attribute("ID");
+                store_value = run1_value = run2_value = run3_value = run4_value = run5_value = run6_value = string.Empty;
                 IEnumerable<XElement> xe = xy.Elements();
                 foreach(XElement xElement in xe)
                 {
@@ -151,6 +153,7 @@ public sealed partial class MainForm : Form
             foreach(XElement xy in xs)
             {
                 id_value = (string)xy.Attribute("ID");
+                store_value = string.Empty;
                 IEnumerable<XElement> xe = xy.Elements();
                 foreach(XElement xElement in xe)
                 {
@@ -184,11 +187,12 @@ public sealed partial class MainForm : Form
     /// </summary>
     private void LoadSettingsFromResources()
     {
+        ResourceReader reader = null;
         try
         {
             // A missing or unreadable file throws here, and the empty catch leaves every control
             // at its designer default.
-            ResourceReader reader = new ResourceReader(Path.Combine(appDirectory, "settings"));
+            reader = new ResourceReader(Path.Combine(appDirectory, "settings"));
             var xi = reader.GetEnumerator();
             while (xi.MoveNext())
             {
@@ -449,10 +453,17 @@ public sealed partial class MainForm : Form
                     Preview.Location = (Point)xi.Value;
                 }
             }
-            reader.Close();
         }
         catch (Exception)
         {
+        }
+        finally
+        {
+            // The file is closed also when an entry throws.
+            if (reader != null)
+            {
+                reader.Close();
+            }
         }
     }
                 

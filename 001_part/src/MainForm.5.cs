@@ -18,7 +18,7 @@ public sealed partial class MainForm : Form
     private void ImportBinaryStrings(object sender, EventArgs e)
     {
         OpenFileDialog fileDialog = new OpenFileDialog();
-        fileDialog.Title = "str_selmodelfile";
+        fileDialog.Title = this.Resources.GetString("str_selmodelfile");
         fileDialog.Filter = "(*.all)|*.all";
 
         if (fileDialog.ShowDialog() == DialogResult.OK)
@@ -704,16 +704,14 @@ public sealed partial class MainForm : Form
     {
         if (this.ActiveControl.Name == "NameComboBox")
         {
-            // SelectedText replaces only the selected part of the box text, or inserts at the
-            // caret when nothing is selected.
-            this.NameComboBox.SelectedText = "0.0";
+            this.NameComboBox.Text = "0.0";
             this.LookupEntry(sender, e);
         }
         else
         {
             if (this.ActiveControl.Name == "FilterComboBox")
             {
-                this.FilterComboBox.SelectedText = "0.0";
+                this.FilterComboBox.Text = "0.0";
                 this.LookupSecondEntry(sender, e);
             }
             else

@@ -166,8 +166,10 @@ public sealed partial class MainForm : Form
         this.ItemPicker.BrowseButton.Text = this.Resources.GetString("alh");
         this.ItemPicker.RefreshButton.Text = this.Resources.GetString("alb");
         this.format.Text = this.Resources.GetString("alm");
-        // Both combo boxes are bound to the same three-item array.
-        this.format.targetComboBox.DataSource = this.format.sourceComboBox.DataSource = new string[] { this.Resources.GetString("aln"), this.Resources.GetString("alp"), this.Resources.GetString("alq") };
+        // Each combo box is bound to its own copy of the three-item array, so each keeps its own
+        // selection.
+        this.format.sourceComboBox.DataSource = new string[] { this.Resources.GetString("aln"), this.Resources.GetString("alp"), this.Resources.GetString("alq") };
+        this.format.targetComboBox.DataSource = ((string[])this.format.sourceComboBox.DataSource).Clone();
         // This must come after the DataSource assignment, because setting an index past the end of
         // an empty list throws ArgumentOutOfRangeException.
         this.format.sourceComboBox.SelectedIndex = this.format.targetComboBox.SelectedIndex = 1;

@@ -9,13 +9,23 @@ public sealed partial class MainForm : Form
     /// <summary>
     /// The thread body of GenerateAndSend: writes every frame to Port in order, then empties
     /// frames. Each frame also becomes one readable line in both line lists, printable characters
-    /// as they are and every other byte, the check byte always, as &lt;XX&gt; in hex.
+    /// as they are and every other byte, the check byte always, as &lt;XX&gt; in hex. A frame that
+    /// could not be written gives the error's message there instead.
     /// </summary>
     private void SendFrames()
     {
         foreach (byte[] frame in this.frames)
         {
-            MessageEncoder.SendToPort(this.Port, frame);
+            try
+            {
+                MessageEncoder.SendToPort(this.Port, frame);
+            }
+            catch (Exception err)
+            {
+                this.receivedLines.Add(err.Message);
+                this.pendingLines.Add(err.Message);
+                continue;
+            }
             StringBuilder line = new StringBuilder();
             for (int i = 0; i < frame.Length; i++)
             {

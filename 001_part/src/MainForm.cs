@@ -168,8 +168,8 @@ public sealed partial class MainForm : Form {
         flowItems[3] = StringTable.Get(829653539);
         flowItems[4] = StringTable.Get(829653549);
         this.flowOptions = flowItems;
-        // This is a separate array from handshakeOptions with the same three keys. It is not bound
-        // to any control in this constructor.
+        // This is a separate array from handshakeOptions with the same three keys, so the
+        // Extra combo box bound to it keeps its own selection.
         string[] stopBitItems = new string[3];
         stopBitItems[0] = StringTable.Get(829653753);
         stopBitItems[1] = StringTable.Get(829653539);
@@ -279,14 +279,11 @@ public sealed partial class MainForm : Form {
         this.LetterComboBox.DataSource = this.hostOptions;
         this.PatternComboBox.DataSource = this.hostPortOptions;
         // hostModeOptions and flowOptions hold the same keys but are separate arrays, so these two
-        // combo boxes select independently, unlike the pair bound at 263 and 264.
+        // combo boxes select independently.
         this.ParityComboBox.DataSource = this.hostModeOptions;
         this.DataBitsComboBox.DataSource = this.flowOptions;
-        // Option and Extra are bound to the same array instance. Through the form's shared
-        // BindingContext they share one CurrencyManager, so choosing an item in one also moves the
-        // other. Give one of them a copy if they must be independent.
         this.OptionComboBox.DataSource = this.handshakeOptions;
-        this.ExtraComboBox.DataSource = this.handshakeOptions;
+        this.ExtraComboBox.DataSource = this.stopBitOptions;
         this.PortNameComboBox.DataSource = this.encodingOptions;
         this.EndingComboBox.DataSource = this.unitOptions;
         this.ReceiveModeComboBox.DataSource = this.timeoutOptions;

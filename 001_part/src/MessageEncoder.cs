@@ -58,18 +58,18 @@ public sealed partial class MessageEncoder
         // declare & initialize variables
         byte checksum = 127;
         List<byte> bytes = new List<byte>();
-        ASCIIEncoding encoding = new ASCIIEncoding();
-        // ASCIIEncoding replaces every character above 0x7F with '?', so umlauts and other
-        // non-ASCII text have to be recoded before this point. The carriage return is added here,
-        // so it is part of both the frame and the checksum. The result is always two bytes longer
-        // than the text.
+        // Latin-1 sends each character up to 0xFF as its own byte, so the printer codes above 0x7F
+        // that ReportRecord and DetailRecord map umlauts to arrive as they are. Anything above
+        // 0xFF becomes '?'. The carriage return is added here, so it is part of both the frame
+        // and the checksum. The result is always two bytes longer than the text.
+        Encoding encoding = Encoding.GetEncoding(28591);
         byte[] source = encoding.GetBytes(text + '\u000d');
 
         foreach (byte value in source)
         {
             // The check byte is 0x7F XORed with every byte, carriage return included, but not with
             // itself. Example "AB": 0x7F^0x41 = 0x3E, ^0x42 = 0x7C, ^0x0D = 0x71, giving 41 42 0D
-            // 71. Every input byte is below 0x80, so the check byte is too.
+            // 71. Text below 0x80 gives a check byte below 0x80 too.
             checksum ^= value;
             bytes.Add(value);
         }
@@ -96,14 +96,15 @@ public sealed partial class MessageEncoder
             }
             catch (TimeoutException)
             {
-                // After a write timeout the port is closed and reopened, but the data is not sent
-                // again. Exceptions from Open, and write failures other than a timeout, reach the
-                // caller.
+                // After a write timeout the port is closed and reopened, and the timeout is passed
+                // on to the caller, because the data was not sent. Exceptions from Open, and other
+                // write failures, reach the caller too.
                 if (port.IsOpen)
                 {
                     port.Close();
                 }
                 port.Open();
+                throw;
             }
         }
     }
@@ -272,7 +273,7 @@ public sealed partial class MessageEncoder
     public static string ToSymbolCodeAlt(int value)
     {
         // declare & initialize variables
-        string hex = value.ToString("x");
+        string hex = value.ToString("X");
         StringBuilder builder = new StringBuilder();
 
         for (int index = 0; index < hex.Length; index++)
@@ -656,7 +657,9 @@ public sealed partial class MessageEncoder
         {
             // This is ceiling division. Five characters with blockSize 4 give (5 + 3) / 4 = 2
             // blocks and 8 − 5 = 3 spaces. Empty text gives 0 blocks, code "0" and no padding.
-            blockCount = (text.Length + (blockSize - 1)) / blockSize;
+            // Escaping adds a character per umlaut, and the escaped length is what is sent.
+            int length = escaped ? MessageEncoder.EncodeUmlautsEscaped(text).Length : text.Length;
+            blockCount = (length + (blockSize - 1)) / blockSize;
 
             StringBuilder builder = new StringBuilder();
             builder.Append(recordType);
@@ -669,7 +672,7 @@ public sealed partial class MessageEncoder
             {
                 builder.Append(MessageEncoder.EncodeUmlauts(text));
             }
-            builder.Append(' ', (blockCount * blockSize) - text.Length);
+            builder.Append(' ', (blockCount * blockSize) - length);
 
             frameBytes = MessageEncoder.AppendChecksum(builder.ToString());
         }
@@ -683,8 +686,8 @@ public sealed partial class MessageEncoder
         public void SetText(string text)
         {
             this.text = text;
-            // This always recomposes with block size 4, even for a record first built with 16.
-            this.Compose(4);
+            // The extended record keeps its block size of 16.
+            this.Compose(recordType == "AAB" ? 16 : 4);
         }
 
         public byte[] GetFrameBytes()
@@ -844,11 +847,10 @@ public sealed partial class MessageEncoder
             StringBuilder builder = new StringBuilder();
 
             builder.Append(recordType);
-            // Recoding runs before the filter. An unrecoded umlaut would pass as a letter and then
-            // leave the ASCII step as '?'. After recoding, ä, ü, Ä, Ö and Ü become brackets or a
-            // backslash, which count as punctuation and stay. ö and ß become '|' and '~', which
-            // count as symbols and are removed.
-            builder.Append(MessageEncoder.StripSymbolsAndPad(minLength, maxLength, MessageEncoder.EncodeUmlauts(text)));
+            // The filter runs before recoding, so umlauts pass it as letters. Recoding then turns
+            // all seven into their ASCII codes, '|' and '~' for ö and ß included, and keeps the
+            // length.
+            builder.Append(MessageEncoder.EncodeUmlauts(MessageEncoder.StripSymbolsAndPad(minLength, maxLength, text)));
             frameBytes = MessageEncoder.AppendChecksum(builder.ToString());
         }
 
@@ -1096,17 +1098,8 @@ public sealed partial class MessageEncoder
         public PaymentRecord(string text, int width, bool padded, int padWidth)
         {
             this.padded = padded;
-            if (this.padded)
-            {
-                this.padWidth = padWidth;
-                // The prefix is built into text before Compose, so it counts toward the blocks.
-                // SetText replaces it along with the rest of the text.
-                this.text = "STG1" + MessageEncoder.ToSymbolCode(this.padWidth) + text;
-            }
-            else
-            {
-                this.text = text;
-            }
+            this.padWidth = padWidth;
+            this.text = text;
             this.width = width;
 
             // Aufruf der Methode zum zusammenstellen des Satz Typ `18 & 19´
@@ -1132,12 +1125,15 @@ public sealed partial class MessageEncoder
                 this.prefix = "\u0003";
                 builder.Append(prefix);
             }
+            // A padded record leads its text with "STG1" and the pad width code, which count
+            // toward the blocks.
+            string body = this.padded ? "STG1" + MessageEncoder.ToSymbolCode(this.padWidth) + text : text;
             // Example: 20 characters → (20 + 15) / 16 = 2 blocks, code "2", 12 spaces. Recoding
             // keeps the length, so the padding still ends the last block.
-            blockCount = (text.Length + 15) / 16;
+            blockCount = (body.Length + 15) / 16;
             builder.Append(MessageEncoder.ToSymbolCode(blockCount));
-            builder.Append(MessageEncoder.EncodeUmlauts(text));
-            builder.Append(' ', ((blockCount * 16) - text.Length));
+            builder.Append(MessageEncoder.EncodeUmlauts(body));
+            builder.Append(' ', ((blockCount * 16) - body.Length));
             frameBytes = MessageEncoder.AppendChecksum(builder.ToString());
         }
 
@@ -1443,14 +1439,15 @@ public sealed partial class MessageEncoder
             builder.Append(prefix);
             builder.Append(MessageEncoder.ToSymbolCode(position));
 
-            // The count covers text and trailer together. Padding goes between them so the trailer
-            // ends the last 16-character block. Example: "AB" plus two line feeds (4) and the
-            // trailer for code "12" (4) → 1 block, 8 spaces.
-            this.blockCount = (text.Length + trailer.Length + 15) / 16;
+            // The count covers the escaped text and the trailer together. Padding goes between them
+            // so the trailer ends the last 16-character block. Example: "AB" plus two line feeds
+            // (4) and the trailer for code "12" (4) → 1 block, 8 spaces.
+            string escapedText = MessageEncoder.EncodeUmlautsEscaped(text);
+            this.blockCount = (escapedText.Length + trailer.Length + 15) / 16;
 
             builder.Append(MessageEncoder.ToSymbolCode(blockCount));
-            builder.Append(MessageEncoder.EncodeUmlautsEscaped(text))
-                .Append(' ', blockCount * 16 - (text.Length + trailer.Length))
+            builder.Append(escapedText)
+                .Append(' ', blockCount * 16 - (escapedText.Length + trailer.Length))
                 .Append(trailer);
 
             frameBytes = MessageEncoder.AppendChecksum(builder.ToString());
@@ -1742,11 +1739,10 @@ public sealed partial class MessageEncoder
             trailerBuilder.Append(this.option);
             trailerBuilder.Append(this.optionText);
 
-            // ConvertCase runs on text and trailer separately, and each call starts in upper mode.
-            // The trailer's lower-case marker therefore goes out as ESC 'e' followed by the
-            // upper-case letter, and a later upper-case letter such as 'F' adds ESC 'f'.
+            // ConvertCase runs on the text alone. The trailer's marker letters are control fields
+            // and go out as they are.
             this.text = this.ConvertUmlauts(this.ConvertCase(textBuilder.ToString()));
-            this.trailer = this.ConvertUmlauts(this.ConvertCase(trailerBuilder.ToString()));
+            this.trailer = this.ConvertUmlauts(trailerBuilder.ToString());
 
             // Aufruf der Methode zum zusammenstellen des
             // Satztypen 'CD4´

@@ -76,6 +76,11 @@ namespace IBISserial
                 {
                     Console.WriteLine(ex.ToString());
                 }
+                finally
+                {
+                    // Closed also when the write failed.
+                    mySerialPort.Close();
+                }
             }
             else
             {
