@@ -411,7 +411,6 @@ public class IBISutilityTests
             panel.Click("toolRunMenuItem");
             Assert.Equal("Flughafen", panel.Get<TextBox>("NoteTextBox").Text);
             var filter = panel.Get<ComboBox>("FilterComboBox");
-            filter.Text = "0002";
             foreach (var box in new[] { name, filter })
             {
                 box.Text = "0002";

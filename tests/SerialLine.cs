@@ -74,6 +74,7 @@ internal static class SerialLine
         {
             Port.Close();
             socat.Kill();
+            socat.WaitForExit();
         }
     }
 }
