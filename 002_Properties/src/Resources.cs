@@ -1,7 +1,7 @@
 [System.CodeDom.Compiler.GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "2.0.0.0"), System.Diagnostics.DebuggerNonUserCode]
-internal sealed class Resources2 {
+internal sealed class Resources {
 	private static System.Resources.ResourceManager resourceMan;
 	private static System.Globalization.CultureInfo resourceCulture;
-	internal Resources2() {
+	internal Resources() {
 	}
 }
