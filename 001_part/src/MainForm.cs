@@ -13,7 +13,7 @@ public sealed partial class MainForm : Form {
         this.parity = Parity.Even;
         this.dataBits = 7;
         this.stopBits = StopBits.Two;
-        // The port name given here is only a starting value, because the probe loop at 315
+        // The port name given here is only a starting value, because the port probe below
         // overwrites it.
         this.Port = new SerialPort(StringTable.Get(829668509), 1200, Parity.Even, 7, StopBits.Two);
         this.ItemPicker = new FileListForm();
@@ -209,8 +209,8 @@ public sealed partial class MainForm : Form {
         this.pendingLines = new System.Collections.Generic.List<string>();
         // The folder containing the executable, not the current working directory.
         this.appDirectory = Path.GetDirectoryName(Application.ExecutablePath);
-        // Both save flags start true and are cleared only when no port opens or the check at 332
-        // fails.
+        // Both save flags start true and are cleared only when no port opens or the check at the
+        // end of this constructor fails.
         this.canSaveSettings = true;
         this.canSaveLists = true;
         this.retryCount = 0;
@@ -232,7 +232,7 @@ public sealed partial class MainForm : Form {
         this.keyMapOptions = keyMapItems;
         this.sendIndex = 0;
         this.historyIndex = 0;
-        // The table has 8 rows of 2 columns. The loop at 299 relies on exactly these bounds.
+        // The table has 8 rows of 2 columns. The filling loop below relies on exactly these bounds.
         this.commandTable = new string[8, 2];
         // The four slots start as empty strings rather than null.
         string[] slots = new string[4];
@@ -256,7 +256,7 @@ public sealed partial class MainForm : Form {
         this.frames = new System.Collections.Generic.List<byte[]>();
         this.InitializeComponent();
         // Reapply the 7-E-2 framing from the fields, which match the values passed to the
-        // SerialPort at 18. A change to the framing must be made in both places. LoadLanguageSetting
+        // SerialPort above. A change to the framing must be made in both places. LoadLanguageSetting
         // runs only after this.
         this.Port.Parity = this.parity;
         this.Port.DataBits = this.dataBits;
@@ -613,7 +613,7 @@ public sealed partial class MainForm : Form {
     private System.Windows.Forms.ToolStripMenuItem sessionMenuItemD;
     public System.Resources.ResourceManager Resources;
     /// <summary>
-    /// The parity, data bits and stop bits held here are applied to Port at 243 to 245.
+    /// The parity, data bits and stop bits held here are applied to Port in the constructor.
     /// </summary>
     private System.IO.Ports.Parity parity;
     private int dataBits;

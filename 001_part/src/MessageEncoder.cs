@@ -187,7 +187,7 @@ public sealed partial class MessageEncoder
         StringBuilder filtered = new StringBuilder();
         StringBuilder padded;
 
-        // char.IsDigit also accepts non-ASCII decimal digits, which the ASCII step later sends as
+        // char.IsDigit also accepts non-ASCII decimal digits, which AppendChecksum later sends as
         // '?'.
         foreach (char c in text)
         {
@@ -1299,7 +1299,7 @@ public sealed partial class MessageEncoder
                         upperMode = false;
                     }
                     // ToUpper uses the current culture. Under a Turkish culture 'i' becomes 'İ',
-                    // which the ASCII step turns into '?'.
+                    // which AppendChecksum turns into '?'.
                     builder.Append(c.ToString().ToUpper());
                 }
                 else if (char.IsUpper(c) || c == ' ' || c == '}')
