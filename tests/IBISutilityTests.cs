@@ -52,7 +52,7 @@ public class IBISutilityTests
             {
                 Ui.Field<System.IO.Ports.SerialPort>(form, "Port").Close();
                 Assert.Equal("開始", Ui.Field<Button>(form, "openButton").Text);
-                Assert.True(Ui.Field<ToolStripMenuItem>(form, "sessionMenuItemD").Checked);
+                Assert.True(Ui.Field<ToolStripMenuItem>(form, "thirdLanguageMenuItem").Checked);
             }
         }
         finally
@@ -155,15 +155,15 @@ public class IBISutilityTests
             Assert.False(panel.Port.IsOpen);
             ports.SelectedIndex = 0;
             Assert.True(panel.Port.IsOpen);
-            panel.Click("serverLogMenuItem");
+            panel.Click("sevenOddTwoMenuItem");
             Assert.Equal(System.IO.Ports.Parity.Even, panel.Port.Parity);
             panel.Get<Button>("openButton").PerformClick();
             Assert.Equal(System.IO.Ports.Parity.Odd, panel.Port.Parity);
             Assert.Equal(System.IO.Ports.StopBits.Two, panel.Port.StopBits);
-            panel.Click("serverOptionsMenuItem");
+            panel.Click("eightNoneOneMenuItem");
             panel.Get<Button>("openButton").PerformClick();
             Assert.Equal(new object[] { System.IO.Ports.Parity.None, 8, System.IO.Ports.StopBits.One }, new object[] { panel.Port.Parity, panel.Port.DataBits, panel.Port.StopBits });
-            Assert.Equal(new[] { false, false, true }, new[] { "serverRestartMenuItem", "serverLogMenuItem", "serverOptionsMenuItem" }.Select(item => panel.Get<ToolStripMenuItem>(item).Checked));
+            Assert.Equal(new[] { false, false, true }, new[] { "sevenEvenTwoMenuItem", "sevenOddTwoMenuItem", "eightNoneOneMenuItem" }.Select(item => panel.Get<ToolStripMenuItem>(item).Checked));
         }
     }
 
@@ -203,7 +203,7 @@ public class IBISutilityTests
         using (var panel = new Panel())
         {
             int runs = -1, stations = -1;
-            Ui.Answer(() => panel.Click("fileExitMenuItem"), "FileListForm", form =>
+            Ui.Answer(() => panel.Click("itemPickerMenuItem"), "FileListForm", form =>
             {
                 var picker = (FileListForm)form;
                 runs = picker.ItemList.Items.Count;
@@ -241,11 +241,11 @@ public class IBISutilityTests
             string file = TempFile(".xml");
             try
             {
-                Ui.AnswerFileDialog(() => panel.Click("printMenuItem"), file);
+                Ui.AnswerFileDialog(() => panel.Click("saveEntriesMenuItem"), file);
                 Assert.Equal(new[] { "first", "second" }, System.Xml.Linq.XElement.Load(file).Elements("entryInfo").Select(e => e.Value));
                 panel.Click("hostResetMenuItem");
                 Assert.Empty(entries);
-                Ui.AnswerFileDialog(() => panel.Click("importMenuItem"), file);
+                Ui.AnswerFileDialog(() => panel.Click("loadEntriesMenuItem"), file);
                 Assert.Equal(new[] { "first", "second" }, entries);
             }
             finally
@@ -271,7 +271,7 @@ public class IBISutilityTests
             using (var panel = new Panel())
             {
                 string[] listed = null;
-                Ui.Answer(() => Ui.AnswerFileDialog(() => panel.Click("hostMenuItem"), file), "CheckListDialog", form =>
+                Ui.Answer(() => Ui.AnswerFileDialog(() => panel.Click("modelFileMenuItem"), file), "CheckListDialog", form =>
                 {
                     var dialog = (CheckListDialog)form;
                     listed = dialog.ItemList.Items.Cast<ListViewItem>().Select(item => item.Text).ToArray();
@@ -283,7 +283,7 @@ public class IBISutilityTests
                 Assert.Equal(new[] { "0003", "0004" }, rows.Select(row => row.Text));
                 Assert.Equal(new[] { listed[0], listed[2] }, rows.Select(row => row.SubItems[3].Text));
                 File.WriteAllBytes(file, new byte[0x80001]);
-                Assert.Contains("larger than 512 KiB", Ui.AnswerMessageBox(() => Ui.AnswerFileDialog(() => panel.Click("hostMenuItem"), file)));
+                Assert.Contains("larger than 512 KiB", Ui.AnswerMessageBox(() => Ui.AnswerFileDialog(() => panel.Click("modelFileMenuItem"), file)));
             }
         }
         finally
@@ -347,7 +347,7 @@ public class IBISutilityTests
         using (var panel = new Panel())
         {
             var log = panel.Preview;
-            panel.Click("aboutMenuItem");
+            panel.Click("togglePreviewMenuItem");
             Assert.True(log.Visible);
             panel.Click("hostPortMenuItem");
             Assert.Equal(new System.Drawing.Point(panel.Form.Location.X + panel.Form.Width, panel.Form.Location.Y), log.Location);
@@ -358,7 +358,7 @@ public class IBISutilityTests
             Assert.Equal(new object[] { "Log - alert mode", System.Drawing.Color.Red }, new object[] { log.Text, log.ForeColor });
             log.AlertModeMenuItem.PerformClick();
             Assert.Equal("Log", log.Text);
-            panel.Click("aboutMenuItem");
+            panel.Click("togglePreviewMenuItem");
             Assert.False(log.Visible);
             log.Show();
             log.Close();
@@ -374,7 +374,7 @@ public class IBISutilityTests
     {
         using (var panel = new Panel())
         {
-            Ui.Answer(() => panel.Click("editRedoMenuItem"), "AboutForm", form => form.Close());
+            Ui.Answer(() => panel.Click("openOptionsMenuItem"), "AboutForm", form => form.Close());
         }
     }
 
@@ -383,9 +383,9 @@ public class IBISutilityTests
     {
         using (var panel = new Panel())
         {
-            Assert.Contains("Restart the program", Ui.AnswerMessageBox(() => panel.Click("sessionMenuItemC")));
-            Assert.Equal(new[] { false, true, false }, new[] { "sessionMenuItemB", "sessionMenuItemC", "sessionMenuItemD" }.Select(item => panel.Get<ToolStripMenuItem>(item).Checked));
-            Assert.Equal(1, Ui.Field<int>(panel.Form, "saveCount"));
+            Assert.Contains("Restart the program", Ui.AnswerMessageBox(() => panel.Click("secondLanguageMenuItem")));
+            Assert.Equal(new[] { false, true, false }, new[] { "firstLanguageMenuItem", "secondLanguageMenuItem", "thirdLanguageMenuItem" }.Select(item => panel.Get<ToolStripMenuItem>(item).Checked));
+            Assert.Equal(1, Ui.Field<int>(panel.Form, "languageIndex"));
         }
     }
 
@@ -396,7 +396,7 @@ public class IBISutilityTests
         {
             panel.Get<CheckBox>("AutoSaveCheck").Checked = true;
             panel.Get<TextBox>("NoteTextBox").Text = "text";
-            panel.Click("editMenuItem");
+            panel.Click("resetAllFieldsMenuItem");
             Assert.False(panel.Get<CheckBox>("AutoSaveCheck").Checked);
             Assert.Equal(new[] { "", "Normal" }, new[] { panel.Get<TextBox>("NoteTextBox").Text, panel.Get<ComboBox>("PrefixComboBox").Text });
             var item = panel.Get<TextBox>("ItemTextBox");

@@ -96,24 +96,24 @@ public sealed partial class MainForm : Form
         this.mainMenuStrip = new System.Windows.Forms.MenuStrip();
         this.fileMenuItem = new System.Windows.Forms.ToolStripMenuItem();
         this.fileOpenMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-        this.hostMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+        this.modelFileMenuItem = new System.Windows.Forms.ToolStripMenuItem();
         this.fileSaveMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-        this.fileExitMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+        this.itemPickerMenuItem = new System.Windows.Forms.ToolStripMenuItem();
         this.hostMenuSeparatorA = new System.Windows.Forms.ToolStripSeparator();
         this.hostDisconnectMenuItem = new System.Windows.Forms.ToolStripMenuItem();
         this.stopBitsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
         this.stopBitsResetMenuItem = new System.Windows.Forms.ToolStripMenuItem();
         this.hostRefreshMenuItem = new System.Windows.Forms.ToolStripMenuItem();
         this.hostResetMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-        this.importMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-        this.printMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+        this.loadEntriesMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+        this.saveEntriesMenuItem = new System.Windows.Forms.ToolStripMenuItem();
         this.hostMenuSeparatorB = new System.Windows.Forms.ToolStripSeparator();
-        this.editMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+        this.resetAllFieldsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
         this.helpMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-        this.aboutMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+        this.togglePreviewMenuItem = new System.Windows.Forms.ToolStripMenuItem();
         this.hostMenuSeparatorC = new System.Windows.Forms.ToolStripSeparator();
         this.hostPortMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-        this.checksumMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+        this.optionsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
         this.checksumResetMenuItem = new System.Windows.Forms.ToolStripMenuItem();
         this.checksumMenuSeparatorA = new System.Windows.Forms.ToolStripSeparator();
         this.FirstMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -124,18 +124,18 @@ public sealed partial class MainForm : Form
         this.serverMenuSeparator = new System.Windows.Forms.ToolStripSeparator();
         this.AltMenuItem = new System.Windows.Forms.ToolStripMenuItem();
         this.StatusMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-        this.serverStartMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-        this.serverStopMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-        this.serverRestartMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-        this.serverLogMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-        this.serverOptionsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-        this.sessionMenuSeparator = new System.Windows.Forms.ToolStripSeparator();
-        this.sessionMenuItemA = new System.Windows.Forms.ToolStripMenuItem();
-        this.sessionMenuItemB = new System.Windows.Forms.ToolStripMenuItem();
-        this.sessionMenuItemC = new System.Windows.Forms.ToolStripMenuItem();
-        this.sessionMenuItemD = new System.Windows.Forms.ToolStripMenuItem();
+        this.settingsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+        this.serialFormatMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+        this.sevenEvenTwoMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+        this.sevenOddTwoMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+        this.eightNoneOneMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+        this.settingsMenuSeparator = new System.Windows.Forms.ToolStripSeparator();
+        this.languageMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+        this.firstLanguageMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+        this.secondLanguageMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+        this.thirdLanguageMenuItem = new System.Windows.Forms.ToolStripMenuItem();
         this.editUndoMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-        this.editRedoMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+        this.openOptionsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
         this.TopPanel = new System.Windows.Forms.Panel();
         this.TimestampComboBox = new System.Windows.Forms.ComboBox();
         this.TimestampCheck = new System.Windows.Forms.CheckBox();
@@ -992,8 +992,8 @@ public sealed partial class MainForm : Form
             this.fileMenuItem,
             this.fileSaveMenuItem,
             this.helpMenuItem,
-            this.checksumMenuItem,
-            this.serverStartMenuItem,
+            this.optionsMenuItem,
+            this.settingsMenuItem,
             this.editUndoMenuItem});
         this.mainMenuStrip.Location = new System.Drawing.Point(0, 0);
         this.mainMenuStrip.Name = "mainMenuStrip";
@@ -1012,40 +1012,40 @@ public sealed partial class MainForm : Form
         // fileOpenMenuItem
         // 
         this.fileOpenMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.hostMenuItem});
+            this.modelFileMenuItem});
         this.fileOpenMenuItem.Name = "fileOpenMenuItem";
         this.fileOpenMenuItem.Size = new System.Drawing.Size(110, 22);
         this.fileOpenMenuItem.Text = "ADVICE";
         // 
-        // hostMenuItem
+        // modelFileMenuItem
         // 
-        this.hostMenuItem.Name = "hostMenuItem";
-        this.hostMenuItem.Size = new System.Drawing.Size(282, 22);
-        this.hostMenuItem.Text = "Useful Residential Binance BTCUSD-H2";
-        this.hostMenuItem.Click += new System.EventHandler(this.ImportBinaryStrings);
+        this.modelFileMenuItem.Name = "modelFileMenuItem";
+        this.modelFileMenuItem.Size = new System.Drawing.Size(282, 22);
+        this.modelFileMenuItem.Text = "Useful Residential Binance BTCUSD-H2";
+        this.modelFileMenuItem.Click += new System.EventHandler(this.ImportBinaryStrings);
         // 
         // fileSaveMenuItem
         // 
         this.fileSaveMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.fileExitMenuItem,
+            this.itemPickerMenuItem,
             this.hostMenuSeparatorA,
             this.hostDisconnectMenuItem,
             this.hostRefreshMenuItem,
             this.hostResetMenuItem,
-            this.importMenuItem,
-            this.printMenuItem,
+            this.loadEntriesMenuItem,
+            this.saveEntriesMenuItem,
             this.hostMenuSeparatorB,
-            this.editMenuItem});
+            this.resetAllFieldsMenuItem});
         this.fileSaveMenuItem.Name = "fileSaveMenuItem";
         this.fileSaveMenuItem.Size = new System.Drawing.Size(48, 20);
         this.fileSaveMenuItem.Text = "Tools";
         // 
-        // fileExitMenuItem
+        // itemPickerMenuItem
         // 
-        this.fileExitMenuItem.Name = "fileExitMenuItem";
-        this.fileExitMenuItem.Size = new System.Drawing.Size(214, 22);
-        this.fileExitMenuItem.Text = "BMW Remote Software";
-        this.fileExitMenuItem.Click += new System.EventHandler(this.OpenItemPicker);
+        this.itemPickerMenuItem.Name = "itemPickerMenuItem";
+        this.itemPickerMenuItem.Size = new System.Drawing.Size(214, 22);
+        this.itemPickerMenuItem.Text = "BMW Remote Software";
+        this.itemPickerMenuItem.Click += new System.EventHandler(this.OpenItemPicker);
         // 
         // hostMenuSeparatorA
         // 
@@ -1089,48 +1089,48 @@ public sealed partial class MainForm : Form
         this.hostResetMenuItem.Text = "IBIS Live Log";
         this.hostResetMenuItem.Click += new System.EventHandler(this.ClearEntries);
         // 
-        // importMenuItem
+        // loadEntriesMenuItem
         // 
-        this.importMenuItem.Name = "importMenuItem";
-        this.importMenuItem.Size = new System.Drawing.Size(214, 22);
-        this.importMenuItem.Text = "Add for Brain Log Search-Find";
-        this.importMenuItem.Click += new System.EventHandler(this.LoadEntriesFromXml);
+        this.loadEntriesMenuItem.Name = "loadEntriesMenuItem";
+        this.loadEntriesMenuItem.Size = new System.Drawing.Size(214, 22);
+        this.loadEntriesMenuItem.Text = "Add for Brain Log Search-Find";
+        this.loadEntriesMenuItem.Click += new System.EventHandler(this.LoadEntriesFromXml);
         // 
-        // printMenuItem
+        // saveEntriesMenuItem
         // 
-        this.printMenuItem.Name = "printMenuItem";
-        this.printMenuItem.Size = new System.Drawing.Size(214, 22);
-        this.printMenuItem.Text = "Verify Journal Integrity";
-        this.printMenuItem.Click += new System.EventHandler(this.SaveEntriesToXml);
+        this.saveEntriesMenuItem.Name = "saveEntriesMenuItem";
+        this.saveEntriesMenuItem.Size = new System.Drawing.Size(214, 22);
+        this.saveEntriesMenuItem.Text = "Verify Journal Integrity";
+        this.saveEntriesMenuItem.Click += new System.EventHandler(this.SaveEntriesToXml);
         // 
         // hostMenuSeparatorB
         // 
         this.hostMenuSeparatorB.Name = "hostMenuSeparatorB";
         this.hostMenuSeparatorB.Size = new System.Drawing.Size(211, 6);
         // 
-        // editMenuItem
+        // resetAllFieldsMenuItem
         // 
-        this.editMenuItem.Name = "editMenuItem";
-        this.editMenuItem.Size = new System.Drawing.Size(214, 22);
-        this.editMenuItem.Text = "Production Bundle Installer";
-        this.editMenuItem.Click += new System.EventHandler(this.ResetAllFields);
+        this.resetAllFieldsMenuItem.Name = "resetAllFieldsMenuItem";
+        this.resetAllFieldsMenuItem.Size = new System.Drawing.Size(214, 22);
+        this.resetAllFieldsMenuItem.Text = "Production Bundle Installer";
+        this.resetAllFieldsMenuItem.Click += new System.EventHandler(this.ResetAllFields);
         // 
         // helpMenuItem
         // 
         this.helpMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.aboutMenuItem,
+            this.togglePreviewMenuItem,
             this.hostMenuSeparatorC,
             this.hostPortMenuItem});
         this.helpMenuItem.Name = "helpMenuItem";
         this.helpMenuItem.Size = new System.Drawing.Size(51, 20);
         this.helpMenuItem.Text = "Files";
         // 
-        // aboutMenuItem
+        // togglePreviewMenuItem
         // 
-        this.aboutMenuItem.Name = "aboutMenuItem";
-        this.aboutMenuItem.Size = new System.Drawing.Size(183, 22);
-        this.aboutMenuItem.Text = "Employ ICS file to Calendar";
-        this.aboutMenuItem.Click += new System.EventHandler(this.TogglePreview);
+        this.togglePreviewMenuItem.Name = "togglePreviewMenuItem";
+        this.togglePreviewMenuItem.Size = new System.Drawing.Size(183, 22);
+        this.togglePreviewMenuItem.Text = "Employ ICS file to Calendar";
+        this.togglePreviewMenuItem.Click += new System.EventHandler(this.TogglePreview);
         // 
         // hostMenuSeparatorC
         // 
@@ -1144,9 +1144,9 @@ public sealed partial class MainForm : Form
         this.hostPortMenuItem.Text = "SetFile Builders";
         this.hostPortMenuItem.Click += new System.EventHandler(this.PositionPreview);
         // 
-        // checksumMenuItem
+        // optionsMenuItem
         // 
-        this.checksumMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+        this.optionsMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.checksumResetMenuItem,
             this.checksumMenuSeparatorA,
             this.FirstMenuItem,
@@ -1157,9 +1157,9 @@ public sealed partial class MainForm : Form
             this.serverMenuSeparator,
             this.AltMenuItem,
             this.StatusMenuItem});
-        this.checksumMenuItem.Name = "checksumMenuItem";
-        this.checksumMenuItem.Size = new System.Drawing.Size(65, 20);
-        this.checksumMenuItem.Text = "Options";
+        this.optionsMenuItem.Name = "optionsMenuItem";
+        this.optionsMenuItem.Size = new System.Drawing.Size(65, 20);
+        this.optionsMenuItem.Text = "Options";
         // 
         // checksumResetMenuItem
         // 
@@ -1229,101 +1229,101 @@ public sealed partial class MainForm : Form
         this.StatusMenuItem.Size = new System.Drawing.Size(262, 22);
         this.StatusMenuItem.Text = "This PC Only  Execute IBIS file";
         // 
-        // serverStartMenuItem
+        // settingsMenuItem
         // 
-        this.serverStartMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.serverStopMenuItem,
-            this.sessionMenuSeparator,
-            this.sessionMenuItemA});
-        this.serverStartMenuItem.Name = "serverStartMenuItem";
-        this.serverStartMenuItem.Size = new System.Drawing.Size(90, 20);
-        this.serverStartMenuItem.Text = "Data Centre";
+        this.settingsMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.serialFormatMenuItem,
+            this.settingsMenuSeparator,
+            this.languageMenuItem});
+        this.settingsMenuItem.Name = "settingsMenuItem";
+        this.settingsMenuItem.Size = new System.Drawing.Size(90, 20);
+        this.settingsMenuItem.Text = "Data Centre";
         // 
-        // serverStopMenuItem
+        // serialFormatMenuItem
         // 
-        this.serverStopMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.serverRestartMenuItem,
-            this.serverLogMenuItem,
-            this.serverOptionsMenuItem});
-        this.serverStopMenuItem.Name = "serverStopMenuItem";
-        this.serverStopMenuItem.Size = new System.Drawing.Size(178, 22);
-        this.serverStopMenuItem.Text = "Time Zone";
+        this.serialFormatMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.sevenEvenTwoMenuItem,
+            this.sevenOddTwoMenuItem,
+            this.eightNoneOneMenuItem});
+        this.serialFormatMenuItem.Name = "serialFormatMenuItem";
+        this.serialFormatMenuItem.Size = new System.Drawing.Size(178, 22);
+        this.serialFormatMenuItem.Text = "Time Zone";
         // 
-        // serverRestartMenuItem
+        // sevenEvenTwoMenuItem
         // 
-        this.serverRestartMenuItem.Checked = true;
-        this.serverRestartMenuItem.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.serverRestartMenuItem.Name = "serverRestartMenuItem";
-        this.serverRestartMenuItem.Size = new System.Drawing.Size(153, 22);
-        this.serverRestartMenuItem.Text = "Zero GMT +0";
-        this.serverRestartMenuItem.Click += new System.EventHandler(this.OnSevenEvenTwoClick);
+        this.sevenEvenTwoMenuItem.Checked = true;
+        this.sevenEvenTwoMenuItem.CheckState = System.Windows.Forms.CheckState.Checked;
+        this.sevenEvenTwoMenuItem.Name = "sevenEvenTwoMenuItem";
+        this.sevenEvenTwoMenuItem.Size = new System.Drawing.Size(153, 22);
+        this.sevenEvenTwoMenuItem.Text = "Zero GMT +0";
+        this.sevenEvenTwoMenuItem.Click += new System.EventHandler(this.OnSevenEvenTwoClick);
         // 
-        // serverLogMenuItem
+        // sevenOddTwoMenuItem
         // 
-        this.serverLogMenuItem.Name = "serverLogMenuItem";
-        this.serverLogMenuItem.Size = new System.Drawing.Size(153, 22);
-        this.serverLogMenuItem.Text = "London GMT";
-        this.serverLogMenuItem.Click += new System.EventHandler(this.OnSevenOddTwoClick);
+        this.sevenOddTwoMenuItem.Name = "sevenOddTwoMenuItem";
+        this.sevenOddTwoMenuItem.Size = new System.Drawing.Size(153, 22);
+        this.sevenOddTwoMenuItem.Text = "London GMT";
+        this.sevenOddTwoMenuItem.Click += new System.EventHandler(this.OnSevenOddTwoClick);
         // 
-        // serverOptionsMenuItem
+        // eightNoneOneMenuItem
         // 
-        this.serverOptionsMenuItem.Name = "serverOptionsMenuItem";
-        this.serverOptionsMenuItem.Size = new System.Drawing.Size(153, 22);
-        this.serverOptionsMenuItem.Text = "Local Time";
-        this.serverOptionsMenuItem.Click += new System.EventHandler(this.OnEightNoneOneClick);
+        this.eightNoneOneMenuItem.Name = "eightNoneOneMenuItem";
+        this.eightNoneOneMenuItem.Size = new System.Drawing.Size(153, 22);
+        this.eightNoneOneMenuItem.Text = "Local Time";
+        this.eightNoneOneMenuItem.Click += new System.EventHandler(this.OnEightNoneOneClick);
         // 
-        // sessionMenuSeparator
+        // settingsMenuSeparator
         // 
-        this.sessionMenuSeparator.Name = "sessionMenuSeparator";
-        this.sessionMenuSeparator.Size = new System.Drawing.Size(175, 6);
+        this.settingsMenuSeparator.Name = "settingsMenuSeparator";
+        this.settingsMenuSeparator.Size = new System.Drawing.Size(175, 6);
         // 
-        // sessionMenuItemA
+        // languageMenuItem
         // 
-        this.sessionMenuItemA.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.sessionMenuItemB,
-            this.sessionMenuItemC,
-            this.sessionMenuItemD});
-        this.sessionMenuItemA.Name = "sessionMenuItemA";
-        this.sessionMenuItemA.Size = new System.Drawing.Size(178, 22);
-        this.sessionMenuItemA.Text = "Mail Server";
+        this.languageMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.firstLanguageMenuItem,
+            this.secondLanguageMenuItem,
+            this.thirdLanguageMenuItem});
+        this.languageMenuItem.Name = "languageMenuItem";
+        this.languageMenuItem.Size = new System.Drawing.Size(178, 22);
+        this.languageMenuItem.Text = "Mail Server";
         // 
-        // sessionMenuItemB
+        // firstLanguageMenuItem
         // 
-        this.sessionMenuItemB.Checked = true;
-        this.sessionMenuItemB.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.sessionMenuItemB.Name = "sessionMenuItemB";
-        this.sessionMenuItemB.Size = new System.Drawing.Size(171, 22);
-        this.sessionMenuItemB.Text = "Google Sweden";
-        this.sessionMenuItemB.Click += new System.EventHandler(this.OnFirstLanguageClick);
+        this.firstLanguageMenuItem.Checked = true;
+        this.firstLanguageMenuItem.CheckState = System.Windows.Forms.CheckState.Checked;
+        this.firstLanguageMenuItem.Name = "firstLanguageMenuItem";
+        this.firstLanguageMenuItem.Size = new System.Drawing.Size(171, 22);
+        this.firstLanguageMenuItem.Text = "Google Sweden";
+        this.firstLanguageMenuItem.Click += new System.EventHandler(this.OnFirstLanguageClick);
         // 
-        // sessionMenuItemC
+        // secondLanguageMenuItem
         // 
-        this.sessionMenuItemC.Name = "sessionMenuItemC";
-        this.sessionMenuItemC.Size = new System.Drawing.Size(171, 22);
-        this.sessionMenuItemC.Text = "Google Germany";
-        this.sessionMenuItemC.Click += new System.EventHandler(this.OnSecondLanguageClick);
+        this.secondLanguageMenuItem.Name = "secondLanguageMenuItem";
+        this.secondLanguageMenuItem.Size = new System.Drawing.Size(171, 22);
+        this.secondLanguageMenuItem.Text = "Google Germany";
+        this.secondLanguageMenuItem.Click += new System.EventHandler(this.OnSecondLanguageClick);
         // 
-        // sessionMenuItemD
+        // thirdLanguageMenuItem
         // 
-        this.sessionMenuItemD.Name = "sessionMenuItemD";
-        this.sessionMenuItemD.Size = new System.Drawing.Size(171, 22);
-        this.sessionMenuItemD.Text = "On site @Hostname";
-        this.sessionMenuItemD.Click += new System.EventHandler(this.OnThirdLanguageClick);
+        this.thirdLanguageMenuItem.Name = "thirdLanguageMenuItem";
+        this.thirdLanguageMenuItem.Size = new System.Drawing.Size(171, 22);
+        this.thirdLanguageMenuItem.Text = "On site @Hostname";
+        this.thirdLanguageMenuItem.Click += new System.EventHandler(this.OnThirdLanguageClick);
         // 
         // editUndoMenuItem
         // 
         this.editUndoMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.editRedoMenuItem});
+            this.openOptionsMenuItem});
         this.editUndoMenuItem.Name = "editUndoMenuItem";
         this.editUndoMenuItem.Size = new System.Drawing.Size(40, 20);
         this.editUndoMenuItem.Text = "News";
         // 
-        // editRedoMenuItem
+        // openOptionsMenuItem
         // 
-        this.editRedoMenuItem.Name = "editRedoMenuItem";
-        this.editRedoMenuItem.Size = new System.Drawing.Size(99, 22);
-        this.editRedoMenuItem.Text = "Hot Spot";
-        this.editRedoMenuItem.Click += new System.EventHandler(this.OpenOptions);
+        this.openOptionsMenuItem.Name = "openOptionsMenuItem";
+        this.openOptionsMenuItem.Size = new System.Drawing.Size(99, 22);
+        this.openOptionsMenuItem.Text = "Hot Spot";
+        this.openOptionsMenuItem.Click += new System.EventHandler(this.OpenOptions);
         // 
         // TopPanel
         // 

@@ -17,21 +17,21 @@ public sealed partial class MainForm : Form
         this.Resources = new ResourceManager(baseName, System.Reflection.Assembly.GetExecutingAssembly());
         this.fileMenuItem.Text = this.Resources.GetString("aen_Text");
         this.fileOpenMenuItem.Text = this.Resources.GetString("aeo_Text");
-        this.hostMenuItem.Text = this.Resources.GetString("afb_Text");
+        this.modelFileMenuItem.Text = this.Resources.GetString("afb_Text");
         this.fileSaveMenuItem.Text = this.Resources.GetString("aep_Text");
-        this.fileExitMenuItem.Text = this.Resources.GetString("aeq_Text");
+        this.itemPickerMenuItem.Text = this.Resources.GetString("aeq_Text");
         this.hostDisconnectMenuItem.Text = this.Resources.GetString("afu_Text");
         this.stopBitsMenuItem.Text = this.Resources.GetString("agb_Text");
         this.stopBitsResetMenuItem.Text = this.Resources.GetString("agc_Text");
         this.hostRefreshMenuItem.Text = this.Resources.GetString("afx_Text");
         this.hostResetMenuItem.Text = this.Resources.GetString("afy_Text");
-        this.importMenuItem.Text = this.Resources.GetString("agt_Text");
-        this.printMenuItem.Text = this.Resources.GetString("agu_Text");
-        this.editMenuItem.Text = this.Resources.GetString("aer_Text");
+        this.loadEntriesMenuItem.Text = this.Resources.GetString("agt_Text");
+        this.saveEntriesMenuItem.Text = this.Resources.GetString("agu_Text");
+        this.resetAllFieldsMenuItem.Text = this.Resources.GetString("aer_Text");
         this.helpMenuItem.Text = this.Resources.GetString("aev_Text");
-        this.aboutMenuItem.Text = this.Resources.GetString("aew_Text");
+        this.togglePreviewMenuItem.Text = this.Resources.GetString("aew_Text");
         this.hostPortMenuItem.Text = this.Resources.GetString("afe_Text");
-        this.checksumMenuItem.Text = this.Resources.GetString("agm_Text");
+        this.optionsMenuItem.Text = this.Resources.GetString("agm_Text");
         this.checksumResetMenuItem.Text = this.Resources.GetString("agn_Text");
         this.FirstMenuItem.Text = this.Resources.GetString("ago_Text");
         this.RulerMenuItem.Text = this.Resources.GetString("agp_Text");
@@ -40,7 +40,7 @@ public sealed partial class MainForm : Form
         this.AltMenuItem.Text = this.Resources.GetString("aif_Text");
         this.StatusMenuItem.Text = this.Resources.GetString("ags_Text");
         this.editUndoMenuItem.Text = this.Resources.GetString("aes_Text");
-        this.editRedoMenuItem.Text = this.Resources.GetString("aet_Text");
+        this.openOptionsMenuItem.Text = this.Resources.GetString("aet_Text");
         // Chained assignment gives both controls the same translated string, so the two always
         // show identical text.
         this.mainContextMenuItem.Text = this.hostConnectMenuItem.Text = this.Resources.GetString("afs_Text");
@@ -110,15 +110,15 @@ public sealed partial class MainForm : Form
         this.sessionLabel.Text = this.Resources.GetString("ajb_Text");
         this.sessionLabelA.Text = this.Resources.GetString("ajp_Text");
         this.sessionEnabledCheckBox.Text = this.Resources.GetString("ajj_Text");
-        this.serverStartMenuItem.Text = this.Resources.GetString("ahr_Text");
-        this.sessionMenuItemA.Text = this.Resources.GetString("ahs_Text");
-        this.sessionMenuItemB.Text = this.Resources.GetString("aht_Text");
-        this.sessionMenuItemC.Text = this.Resources.GetString("ahu_Text");
-        this.sessionMenuItemD.Text = this.Resources.GetString("ahv_Text");
-        this.serverStopMenuItem.Text = this.Resources.GetString("ajt_Text");
-        this.serverRestartMenuItem.Text = this.Resources.GetString("aju_Text");
-        this.serverLogMenuItem.Text = this.Resources.GetString("ajv_Text");
-        this.serverOptionsMenuItem.Text = this.Resources.GetString("ajw_Text");
+        this.settingsMenuItem.Text = this.Resources.GetString("ahr_Text");
+        this.languageMenuItem.Text = this.Resources.GetString("ahs_Text");
+        this.firstLanguageMenuItem.Text = this.Resources.GetString("aht_Text");
+        this.secondLanguageMenuItem.Text = this.Resources.GetString("ahu_Text");
+        this.thirdLanguageMenuItem.Text = this.Resources.GetString("ahv_Text");
+        this.serialFormatMenuItem.Text = this.Resources.GetString("ajt_Text");
+        this.sevenEvenTwoMenuItem.Text = this.Resources.GetString("aju_Text");
+        this.sevenOddTwoMenuItem.Text = this.Resources.GetString("ajv_Text");
+        this.eightNoneOneMenuItem.Text = this.Resources.GetString("ajw_Text");
         this.Options.websiteLabel.Text = this.Resources.GetString("ake_bp_Text");
         this.Options.companyLabel.Text = this.Resources.GetString("ake_bo_Text");
         this.Options.licenseLabel.Text = this.Resources.GetString("ake_br_Text");
@@ -193,8 +193,8 @@ public sealed partial class MainForm : Form
         {
             // Convert.ToInt32 accepts leading and trailing whitespace, so a trailing newline in
             // the file still parses. A missing file, unreadable text or an out-of-range number is
-            // swallowed, and saveCount keeps its current value.
-            this.saveCount = System.Convert.ToInt32(File.ReadAllText(Path.Combine(this.appDirectory, "AppLanguage.txt"), Encoding.ASCII));
+            // swallowed, and languageIndex keeps its current value.
+            this.languageIndex = System.Convert.ToInt32(File.ReadAllText(Path.Combine(this.appDirectory, "AppLanguage.txt"), Encoding.ASCII));
 
         }
         catch
@@ -202,36 +202,36 @@ public sealed partial class MainForm : Form
 
         // Each branch loads one resource set and checks exactly one of the three language items,
         // keeping them mutually exclusive.
-        switch (this.saveCount)
+        switch (this.languageIndex)
         {
             case 0:
                 this.LoadLanguage("melneRelGUI.aU");
-                this.sessionMenuItemB.Checked = true;
-                this.sessionMenuItemC.Checked = false;
-                this.sessionMenuItemD.Checked = false;
+                this.firstLanguageMenuItem.Checked = true;
+                this.secondLanguageMenuItem.Checked = false;
+                this.thirdLanguageMenuItem.Checked = false;
                 break;
 
             case 1:
                 this.LoadLanguage("melneRelGUI.aD");
-                this.sessionMenuItemB.Checked = false;
-                this.sessionMenuItemC.Checked = true;
-                this.sessionMenuItemD.Checked = false;
+                this.firstLanguageMenuItem.Checked = false;
+                this.secondLanguageMenuItem.Checked = true;
+                this.thirdLanguageMenuItem.Checked = false;
                 break;
 
             case 2:
                 this.LoadLanguage("melneRelGUI.aN");
-                this.sessionMenuItemB.Checked = false;
-                this.sessionMenuItemC.Checked = false;
-                this.sessionMenuItemD.Checked = true;
+                this.firstLanguageMenuItem.Checked = false;
+                this.secondLanguageMenuItem.Checked = false;
+                this.thirdLanguageMenuItem.Checked = true;
                 break;
 
             // Any value other than 0, 1 or 2, such as -1 or 3, falls back to the same resources as
             // case 0.
             default:
                 this.LoadLanguage("melneRelGUI.aU");
-                this.sessionMenuItemB.Checked = true;
-                this.sessionMenuItemC.Checked = false;
-                this.sessionMenuItemD.Checked = false;
+                this.firstLanguageMenuItem.Checked = true;
+                this.secondLanguageMenuItem.Checked = false;
+                this.thirdLanguageMenuItem.Checked = false;
                 break;
         }
     }
@@ -243,42 +243,42 @@ public sealed partial class MainForm : Form
         MessageBox.Show(this.Resources.GetString("alg"), this.Resources.GetString("aes_Text"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
     }
     /// <summary>
-    /// The three language handlers only record the choice in saveCount and do not call LoadLanguage, so
+    /// The three language handlers only record the choice in languageIndex and do not call LoadLanguage, so
     /// the visible text stays unchanged. Clicking the item that is already checked does nothing and
     /// shows no second notice.
     /// </summary>
     private void OnFirstLanguageClick(object sender, EventArgs e)
     {
-        if (!this.sessionMenuItemB.Checked)
+        if (!this.firstLanguageMenuItem.Checked)
         {
-            this.sessionMenuItemB.Checked = true;
-            this.sessionMenuItemC.Checked = false;
-            this.sessionMenuItemD.Checked = false;
-            this.saveCount = 0;
+            this.firstLanguageMenuItem.Checked = true;
+            this.secondLanguageMenuItem.Checked = false;
+            this.thirdLanguageMenuItem.Checked = false;
+            this.languageIndex = 0;
             this.ShowRestartNotice();
         }
     }
 
     private void OnSecondLanguageClick(object sender, EventArgs e)
     {
-        if (!this.sessionMenuItemC.Checked)
+        if (!this.secondLanguageMenuItem.Checked)
         {
-            this.sessionMenuItemB.Checked = false;
-            this.sessionMenuItemC.Checked = true;
-            this.sessionMenuItemD.Checked = false;
-            this.saveCount = 1;
+            this.firstLanguageMenuItem.Checked = false;
+            this.secondLanguageMenuItem.Checked = true;
+            this.thirdLanguageMenuItem.Checked = false;
+            this.languageIndex = 1;
             this.ShowRestartNotice();
         }
     }
 
     private void OnThirdLanguageClick(object sender, EventArgs e)
     {
-        if (!this.sessionMenuItemD.Checked)
+        if (!this.thirdLanguageMenuItem.Checked)
         {
-            this.sessionMenuItemB.Checked = false;
-            this.sessionMenuItemC.Checked = false;
-            this.sessionMenuItemD.Checked = true;
-            this.saveCount = 2;
+            this.firstLanguageMenuItem.Checked = false;
+            this.secondLanguageMenuItem.Checked = false;
+            this.thirdLanguageMenuItem.Checked = true;
+            this.languageIndex = 2;
             this.ShowRestartNotice();
         }
     }
@@ -421,11 +421,11 @@ public sealed partial class MainForm : Form
     /// </summary>
     private void OnSevenEvenTwoClick(object sender, EventArgs e)
     {
-        if (!this.serverRestartMenuItem.Checked)
+        if (!this.sevenEvenTwoMenuItem.Checked)
         {
-            this.serverRestartMenuItem.Checked = true;
-            this.serverLogMenuItem.Checked = false;
-            this.serverOptionsMenuItem.Checked = false;
+            this.sevenEvenTwoMenuItem.Checked = true;
+            this.sevenOddTwoMenuItem.Checked = false;
+            this.eightNoneOneMenuItem.Checked = false;
             this.dataBits = 7;
             this.parity = Parity.Even;
             this.stopBits = StopBits.Two;
@@ -434,11 +434,11 @@ public sealed partial class MainForm : Form
 
     private void OnSevenOddTwoClick(object sender, EventArgs e)
     {
-        if (!this.serverLogMenuItem.Checked)
+        if (!this.sevenOddTwoMenuItem.Checked)
         {
-            this.serverLogMenuItem.Checked = true;
-            this.serverRestartMenuItem.Checked = false;
-            this.serverOptionsMenuItem.Checked = false;
+            this.sevenOddTwoMenuItem.Checked = true;
+            this.sevenEvenTwoMenuItem.Checked = false;
+            this.eightNoneOneMenuItem.Checked = false;
             this.dataBits = 7;
             this.parity = Parity.Odd;
             this.stopBits = StopBits.Two;
@@ -447,11 +447,11 @@ public sealed partial class MainForm : Form
 
     private void OnEightNoneOneClick(object sender, EventArgs e)
     {
-        if (!this.serverOptionsMenuItem.Checked)
+        if (!this.eightNoneOneMenuItem.Checked)
         {
-            this.serverOptionsMenuItem.Checked = true;
-            this.serverRestartMenuItem.Checked = false;
-            this.serverLogMenuItem.Checked = false;
+            this.eightNoneOneMenuItem.Checked = true;
+            this.sevenEvenTwoMenuItem.Checked = false;
+            this.sevenOddTwoMenuItem.Checked = false;
             this.dataBits = 8;
             this.parity = Parity.None;
             this.stopBits = StopBits.One;

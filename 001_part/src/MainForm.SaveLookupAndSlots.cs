@@ -96,7 +96,7 @@ public sealed partial class MainForm : Form
 			}
 		}
 		try {
-			File.WriteAllText(Path.Combine(appDirectory, StringTable.aup(829677934)), saveCount.ToString());
+			File.WriteAllText(Path.Combine(appDirectory, StringTable.aup(829677934)), languageIndex.ToString());
 		} catch {
 		}
 	}
