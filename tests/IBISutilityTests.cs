@@ -21,7 +21,7 @@ public class IBISutilityTests
         {
             using (var form = new MainForm())
             {
-                Assert.Equal(new[] { "/dev/ttyS0" }, Ui.Field<ComboBox>(form, "EncodingComboBox").Items.Cast<string>());
+                Assert.Equal(new[] { "/dev/ttyS0" }, Ui.Field<ComboBox>(form, "PortComboBox").Items.Cast<string>());
                 Assert.True(Ui.Field<System.IO.Ports.SerialPort>(form, "Port").IsOpen);
                 Assert.True(Ui.Field<CheckBox>(form, "LoopCheck").Checked);
                 Assert.Equal(new[] { "0001", "0002", "C001", "C002" }, Ui.Field<ComboBox>(form, "NameComboBox").Items.Cast<string>());
@@ -98,8 +98,8 @@ public class IBISutilityTests
     {
         using (var panel = new Panel())
         {
-            panel.Get<ComboBox>("ExtraComboBox").SelectedIndex = 1;
-            Assert.Equal(0, panel.Get<ComboBox>("OptionComboBox").SelectedIndex);
+            panel.Get<ComboBox>("SessionStepComboBox").SelectedIndex = 1;
+            Assert.Equal(0, panel.Get<ComboBox>("CountStepComboBox").SelectedIndex);
             decimal count = panel.Get<NumericUpDown>("CountNumeric").Value, session = panel.Get<NumericUpDown>("sessionNumeric").Value;
             panel.Get<Button>("openButton").PerformClick();
             Assert.Equal(new[] { count, session + 1 }, new[] { panel.Get<NumericUpDown>("CountNumeric").Value, panel.Get<NumericUpDown>("sessionNumeric").Value });
@@ -114,7 +114,7 @@ public class IBISutilityTests
             panel.Get<CheckBox>("AutoSaveCheck").Checked = true;
             var timer = panel.Get<Timer>("pollTimer");
             var cyclic = panel.Get<CheckBox>("ShowStatusBarCheck");
-            panel.Get<ComboBox>("LanguageComboBox").SelectedIndex = 0;
+            panel.Get<ComboBox>("IntervalComboBox").SelectedIndex = 0;
             Assert.Equal(1000, timer.Interval);
             long mark = SerialLine.Mark();
             cyclic.Checked = true;
@@ -149,7 +149,7 @@ public class IBISutilityTests
     {
         using (var panel = new Panel())
         {
-            var ports = panel.Get<ComboBox>("EncodingComboBox");
+            var ports = panel.Get<ComboBox>("PortComboBox");
             ports.DataSource = new[] { "/dev/ttyS0", "/dev/ttyS9" };
             Assert.Contains("/dev/ttyS9", Ui.AnswerMessageBox(() => ports.SelectedIndex = 1));
             Assert.False(panel.Port.IsOpen);
@@ -252,7 +252,7 @@ public class IBISutilityTests
             {
                 File.Delete(file);
             }
-            panel.Get<ComboBox>("PortNameComboBox").SelectedIndex = 1;
+            panel.Get<ComboBox>("EntrySourceComboBox").SelectedIndex = 1;
             var start = panel.Get<Button>("openButton");
             start.PerformClick();
             Assert.Equal(1, Ui.Field<int>(panel.Form, "ProcessedCount"));

@@ -32,8 +32,8 @@ public sealed partial class MainForm : Form
         this.frameLabel = new System.Windows.Forms.Label();
         this.packetSizeLabel = new System.Windows.Forms.Label();
         this.ShowGridCheck = new System.Windows.Forms.CheckBox();
-        this.BaudRateComboBox = new System.Windows.Forms.ComboBox();
-        this.ColorSchemeComboBox = new System.Windows.Forms.ComboBox();
+        this.WidthComboBox = new System.Windows.Forms.ComboBox();
+        this.LayoutComboBox = new System.Windows.Forms.ComboBox();
         this.ConsoleCheck = new System.Windows.Forms.CheckBox();
         this.ToolTipsCheck = new System.Windows.Forms.CheckBox();
         this.binaryRadioButton = new System.Windows.Forms.RadioButton();
@@ -76,8 +76,8 @@ public sealed partial class MainForm : Form
         this.BackupCheck = new System.Windows.Forms.CheckBox();
         this.portNameLabel = new System.Windows.Forms.Label();
         this.timeoutLabel = new System.Windows.Forms.Label();
-        this.EncodingComboBox = new System.Windows.Forms.ComboBox();
-        this.LanguageComboBox = new System.Windows.Forms.ComboBox();
+        this.PortComboBox = new System.Windows.Forms.ComboBox();
+        this.IntervalComboBox = new System.Windows.Forms.ComboBox();
         this.retryLabel = new System.Windows.Forms.Label();
         this.AltMenuCheck = new System.Windows.Forms.CheckBox();
         this.ShowStatusBarCheck = new System.Windows.Forms.CheckBox();
@@ -177,7 +177,7 @@ public sealed partial class MainForm : Form
         this.FirstFormatTextBox = new System.Windows.Forms.TextBox();
         this.HexPanelComboBox = new System.Windows.Forms.ComboBox();
         this.AsciiPanelComboBox = new System.Windows.Forms.ComboBox();
-        this.OptionComboBox = new System.Windows.Forms.ComboBox();
+        this.CountStepComboBox = new System.Windows.Forms.ComboBox();
         this.timeoutTextBox = new System.Windows.Forms.TextBox();
         this.ReceiveModeComboBox = new System.Windows.Forms.ComboBox();
         this.ItemTextBox = new System.Windows.Forms.TextBox();
@@ -194,15 +194,15 @@ public sealed partial class MainForm : Form
         this.PrefixComboBox = new System.Windows.Forms.ComboBox();
         this.dataLengthLabel = new System.Windows.Forms.Label();
         this.ProfileHintLabel = new System.Windows.Forms.Label();
-        this.HandshakeComboBox = new System.Windows.Forms.ComboBox();
+        this.PrefixFormatComboBox = new System.Windows.Forms.ComboBox();
         this.packetCountLabel = new System.Windows.Forms.Label();
-        this.PortNameComboBox = new System.Windows.Forms.ComboBox();
+        this.EntrySourceComboBox = new System.Windows.Forms.ComboBox();
         this.flowModeLabel = new System.Windows.Forms.Label();
         this.flowStatusLabel = new System.Windows.Forms.Label();
         this.limitLabel = new System.Windows.Forms.Label();
-        this.DataBitsComboBox = new System.Windows.Forms.ComboBox();
+        this.FilterStepComboBox = new System.Windows.Forms.ComboBox();
         this.CategoryComboBox = new System.Windows.Forms.ComboBox();
-        this.ParityComboBox = new System.Windows.Forms.ComboBox();
+        this.NameStepComboBox = new System.Windows.Forms.ComboBox();
         this.ItemIndexLabel = new System.Windows.Forms.Label();
         this.ClearOnSendCheck = new System.Windows.Forms.CheckBox();
         this.ItemScrollBar = new System.Windows.Forms.HScrollBar();
@@ -225,7 +225,7 @@ public sealed partial class MainForm : Form
         this.sessionLabelB = new System.Windows.Forms.Label();
         this.sessionLabelA = new System.Windows.Forms.Label();
         this.sessionNumeric = new System.Windows.Forms.NumericUpDown();
-        this.ExtraComboBox = new System.Windows.Forms.ComboBox();
+        this.SessionStepComboBox = new System.Windows.Forms.ComboBox();
         ((System.ComponentModel.ISupportInitialize)(this.delayTrackBar)).BeginInit();
         this.mainContextMenu.SuspendLayout();
         this.LeftPanel.SuspendLayout();
@@ -365,8 +365,8 @@ public sealed partial class MainForm : Form
         this.LeftPanel.Controls.Add(this.frameLabel);
         this.LeftPanel.Controls.Add(this.packetSizeLabel);
         this.LeftPanel.Controls.Add(this.ShowGridCheck);
-        this.LeftPanel.Controls.Add(this.BaudRateComboBox);
-        this.LeftPanel.Controls.Add(this.ColorSchemeComboBox);
+        this.LeftPanel.Controls.Add(this.WidthComboBox);
+        this.LeftPanel.Controls.Add(this.LayoutComboBox);
         this.LeftPanel.Location = new System.Drawing.Point(30, 195);
         this.LeftPanel.Name = "LeftPanel";
         this.LeftPanel.Size = new System.Drawing.Size(467, 23);
@@ -399,24 +399,24 @@ public sealed partial class MainForm : Form
         this.ShowGridCheck.Text = "Sound Alert: Wins";
         this.ShowGridCheck.UseVisualStyleBackColor = true;
         // 
-        // BaudRateComboBox
+        // WidthComboBox
         // 
-        this.BaudRateComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-        this.BaudRateComboBox.FormattingEnabled = true;
-        this.BaudRateComboBox.Location = new System.Drawing.Point(158, 1);
-        this.BaudRateComboBox.Name = "BaudRateComboBox";
-        this.BaudRateComboBox.Size = new System.Drawing.Size(48, 21);
-        this.BaudRateComboBox.TabIndex = 121;
+        this.WidthComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+        this.WidthComboBox.FormattingEnabled = true;
+        this.WidthComboBox.Location = new System.Drawing.Point(158, 1);
+        this.WidthComboBox.Name = "WidthComboBox";
+        this.WidthComboBox.Size = new System.Drawing.Size(48, 21);
+        this.WidthComboBox.TabIndex = 121;
         // 
-        // ColorSchemeComboBox
+        // LayoutComboBox
         // 
-        this.ColorSchemeComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-        this.ColorSchemeComboBox.FormattingEnabled = true;
-        this.ColorSchemeComboBox.Location = new System.Drawing.Point(87, 1);
-        this.ColorSchemeComboBox.Name = "ColorSchemeComboBox";
-        this.ColorSchemeComboBox.Size = new System.Drawing.Size(66, 21);
-        this.ColorSchemeComboBox.TabIndex = 119;
-        this.ColorSchemeComboBox.SelectedIndexChanged += new System.EventHandler(this.UpdateModeVisibility);
+        this.LayoutComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+        this.LayoutComboBox.FormattingEnabled = true;
+        this.LayoutComboBox.Location = new System.Drawing.Point(87, 1);
+        this.LayoutComboBox.Name = "LayoutComboBox";
+        this.LayoutComboBox.Size = new System.Drawing.Size(66, 21);
+        this.LayoutComboBox.TabIndex = 119;
+        this.LayoutComboBox.SelectedIndexChanged += new System.EventHandler(this.UpdateModeVisibility);
         // 
         // ConsoleCheck
         // 
@@ -817,27 +817,27 @@ public sealed partial class MainForm : Form
         this.timeoutLabel.TabIndex = 55;
         this.timeoutLabel.Text = "Initial*";
         // 
-        // EncodingComboBox
+        // PortComboBox
         // 
-        this.EncodingComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-        this.EncodingComboBox.FormattingEnabled = true;
-        this.EncodingComboBox.Location = new System.Drawing.Point(512, 428);
-        this.EncodingComboBox.Name = "EncodingComboBox";
-        this.EncodingComboBox.Size = new System.Drawing.Size(88, 21);
-        this.EncodingComboBox.TabIndex = 52;
-        this.EncodingComboBox.SelectedIndexChanged += new System.EventHandler(this.TogglePort);
+        this.PortComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+        this.PortComboBox.FormattingEnabled = true;
+        this.PortComboBox.Location = new System.Drawing.Point(512, 428);
+        this.PortComboBox.Name = "PortComboBox";
+        this.PortComboBox.Size = new System.Drawing.Size(88, 21);
+        this.PortComboBox.TabIndex = 52;
+        this.PortComboBox.SelectedIndexChanged += new System.EventHandler(this.TogglePort);
         // 
-        // LanguageComboBox
+        // IntervalComboBox
         // 
-        this.LanguageComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-        this.LanguageComboBox.Enabled = false;
-        this.LanguageComboBox.FormattingEnabled = true;
-        this.LanguageComboBox.Location = new System.Drawing.Point(450, 453);
-        this.LanguageComboBox.Name = "LanguageComboBox";
-        this.LanguageComboBox.RightToLeft = System.Windows.Forms.RightToLeft.No;
-        this.LanguageComboBox.Size = new System.Drawing.Size(45, 21);
-        this.LanguageComboBox.TabIndex = 46;
-        this.LanguageComboBox.SelectedIndexChanged += new System.EventHandler(this.OnIntervalChanged);
+        this.IntervalComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+        this.IntervalComboBox.Enabled = false;
+        this.IntervalComboBox.FormattingEnabled = true;
+        this.IntervalComboBox.Location = new System.Drawing.Point(450, 453);
+        this.IntervalComboBox.Name = "IntervalComboBox";
+        this.IntervalComboBox.RightToLeft = System.Windows.Forms.RightToLeft.No;
+        this.IntervalComboBox.Size = new System.Drawing.Size(45, 21);
+        this.IntervalComboBox.TabIndex = 46;
+        this.IntervalComboBox.SelectedIndexChanged += new System.EventHandler(this.OnIntervalChanged);
         // 
         // retryLabel
         // 
@@ -1336,7 +1336,7 @@ public sealed partial class MainForm : Form
         this.TopPanel.Controls.Add(this.loginPanel);
         this.TopPanel.Controls.Add(this.HexPanelComboBox);
         this.TopPanel.Controls.Add(this.AsciiPanelComboBox);
-        this.TopPanel.Controls.Add(this.OptionComboBox);
+        this.TopPanel.Controls.Add(this.CountStepComboBox);
         this.TopPanel.Controls.Add(this.timeoutTextBox);
         this.TopPanel.Controls.Add(this.ReceiveModeComboBox);
         this.TopPanel.Controls.Add(this.ItemTextBox);
@@ -1354,15 +1354,15 @@ public sealed partial class MainForm : Form
         this.TopPanel.Controls.Add(this.PrefixComboBox);
         this.TopPanel.Controls.Add(this.dataLengthLabel);
         this.TopPanel.Controls.Add(this.ProfileHintLabel);
-        this.TopPanel.Controls.Add(this.HandshakeComboBox);
+        this.TopPanel.Controls.Add(this.PrefixFormatComboBox);
         this.TopPanel.Controls.Add(this.packetCountLabel);
-        this.TopPanel.Controls.Add(this.PortNameComboBox);
+        this.TopPanel.Controls.Add(this.EntrySourceComboBox);
         this.TopPanel.Controls.Add(this.flowModeLabel);
         this.TopPanel.Controls.Add(this.flowStatusLabel);
         this.TopPanel.Controls.Add(this.limitLabel);
-        this.TopPanel.Controls.Add(this.DataBitsComboBox);
+        this.TopPanel.Controls.Add(this.FilterStepComboBox);
         this.TopPanel.Controls.Add(this.CategoryComboBox);
-        this.TopPanel.Controls.Add(this.ParityComboBox);
+        this.TopPanel.Controls.Add(this.NameStepComboBox);
         this.TopPanel.Controls.Add(this.ItemIndexLabel);
         this.TopPanel.Controls.Add(this.ClearOnSendCheck);
         this.TopPanel.Controls.Add(this.ItemScrollBar);
@@ -1397,8 +1397,8 @@ public sealed partial class MainForm : Form
         this.TopPanel.Controls.Add(this.FilterComboBox);
         this.TopPanel.Controls.Add(this.retryLabel);
         this.TopPanel.Controls.Add(this.LogLevelComboBox);
-        this.TopPanel.Controls.Add(this.LanguageComboBox);
-        this.TopPanel.Controls.Add(this.EncodingComboBox);
+        this.TopPanel.Controls.Add(this.IntervalComboBox);
+        this.TopPanel.Controls.Add(this.PortComboBox);
         this.TopPanel.Controls.Add(this.NameComboBox);
         this.TopPanel.Controls.Add(this.timeoutLabel);
         this.TopPanel.Controls.Add(this.addressLabel);
@@ -1841,15 +1841,15 @@ public sealed partial class MainForm : Form
         this.AsciiPanelComboBox.Text = "F";
         this.AsciiPanelComboBox.Visible = false;
         // 
-        // OptionComboBox
+        // CountStepComboBox
         // 
-        this.OptionComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-        this.OptionComboBox.FormattingEnabled = true;
-        this.OptionComboBox.Location = new System.Drawing.Point(501, 82);
-        this.OptionComboBox.Name = "OptionComboBox";
-        this.OptionComboBox.Size = new System.Drawing.Size(64, 21);
-        this.OptionComboBox.TabIndex = 183;
-        this.OptionComboBox.SelectedIndexChanged += new System.EventHandler(this.UpdateOptionColor);
+        this.CountStepComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+        this.CountStepComboBox.FormattingEnabled = true;
+        this.CountStepComboBox.Location = new System.Drawing.Point(501, 82);
+        this.CountStepComboBox.Name = "CountStepComboBox";
+        this.CountStepComboBox.Size = new System.Drawing.Size(64, 21);
+        this.CountStepComboBox.TabIndex = 183;
+        this.CountStepComboBox.SelectedIndexChanged += new System.EventHandler(this.UpdateOptionColor);
         // 
         // timeoutTextBox
         // 
@@ -2008,15 +2008,15 @@ public sealed partial class MainForm : Form
         this.ProfileHintLabel.TabIndex = 159;
         this.ProfileHintLabel.Text = "Currency:";
         // 
-        // HandshakeComboBox
+        // PrefixFormatComboBox
         // 
-        this.HandshakeComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-        this.HandshakeComboBox.FormattingEnabled = true;
-        this.HandshakeComboBox.Location = new System.Drawing.Point(197, 13);
-        this.HandshakeComboBox.Name = "HandshakeComboBox";
-        this.HandshakeComboBox.Size = new System.Drawing.Size(80, 21);
-        this.HandshakeComboBox.TabIndex = 158;
-        this.HandshakeComboBox.SelectedIndexChanged += new System.EventHandler(this.ProfileChanged);
+        this.PrefixFormatComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+        this.PrefixFormatComboBox.FormattingEnabled = true;
+        this.PrefixFormatComboBox.Location = new System.Drawing.Point(197, 13);
+        this.PrefixFormatComboBox.Name = "PrefixFormatComboBox";
+        this.PrefixFormatComboBox.Size = new System.Drawing.Size(80, 21);
+        this.PrefixFormatComboBox.TabIndex = 158;
+        this.PrefixFormatComboBox.SelectedIndexChanged += new System.EventHandler(this.ProfileChanged);
         // 
         // packetCountLabel
         // 
@@ -2027,15 +2027,15 @@ public sealed partial class MainForm : Form
         this.packetCountLabel.TabIndex = 157;
         this.packetCountLabel.Text = "Expert-Magic:";
         // 
-        // PortNameComboBox
+        // EntrySourceComboBox
         // 
-        this.PortNameComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-        this.PortNameComboBox.FormattingEnabled = true;
-        this.PortNameComboBox.Location = new System.Drawing.Point(539, 402);
-        this.PortNameComboBox.Name = "PortNameComboBox";
-        this.PortNameComboBox.Size = new System.Drawing.Size(61, 21);
-        this.PortNameComboBox.TabIndex = 156;
-        this.PortNameComboBox.SelectedIndexChanged += new System.EventHandler(this.UpdateTypeColor);
+        this.EntrySourceComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+        this.EntrySourceComboBox.FormattingEnabled = true;
+        this.EntrySourceComboBox.Location = new System.Drawing.Point(539, 402);
+        this.EntrySourceComboBox.Name = "EntrySourceComboBox";
+        this.EntrySourceComboBox.Size = new System.Drawing.Size(61, 21);
+        this.EntrySourceComboBox.TabIndex = 156;
+        this.EntrySourceComboBox.SelectedIndexChanged += new System.EventHandler(this.UpdateTypeColor);
         // 
         // flowModeLabel
         // 
@@ -2064,15 +2064,15 @@ public sealed partial class MainForm : Form
         this.limitLabel.TabIndex = 152;
         this.limitLabel.Text = "Max Loss:";
         // 
-        // DataBitsComboBox
+        // FilterStepComboBox
         // 
-        this.DataBitsComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-        this.DataBitsComboBox.FormattingEnabled = true;
-        this.DataBitsComboBox.Location = new System.Drawing.Point(473, 256);
-        this.DataBitsComboBox.Name = "DataBitsComboBox";
-        this.DataBitsComboBox.Size = new System.Drawing.Size(70, 21);
-        this.DataBitsComboBox.TabIndex = 150;
-        this.DataBitsComboBox.SelectedIndexChanged += new System.EventHandler(this.UpdateSourceColor);
+        this.FilterStepComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+        this.FilterStepComboBox.FormattingEnabled = true;
+        this.FilterStepComboBox.Location = new System.Drawing.Point(473, 256);
+        this.FilterStepComboBox.Name = "FilterStepComboBox";
+        this.FilterStepComboBox.Size = new System.Drawing.Size(70, 21);
+        this.FilterStepComboBox.TabIndex = 150;
+        this.FilterStepComboBox.SelectedIndexChanged += new System.EventHandler(this.UpdateSourceColor);
         // 
         // CategoryComboBox
         // 
@@ -2084,16 +2084,16 @@ public sealed partial class MainForm : Form
         this.CategoryComboBox.TabIndex = 149;
         this.CategoryComboBox.SelectedIndexChanged += new System.EventHandler(this.CategoryChanged);
         // 
-        // ParityComboBox
+        // NameStepComboBox
         // 
-        this.ParityComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-        this.ParityComboBox.Enabled = false;
-        this.ParityComboBox.FormattingEnabled = true;
-        this.ParityComboBox.Location = new System.Drawing.Point(522, 170);
-        this.ParityComboBox.Name = "ParityComboBox";
-        this.ParityComboBox.Size = new System.Drawing.Size(70, 21);
-        this.ParityComboBox.TabIndex = 148;
-        this.ParityComboBox.SelectedIndexChanged += new System.EventHandler(this.UpdateStatusColor);
+        this.NameStepComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+        this.NameStepComboBox.Enabled = false;
+        this.NameStepComboBox.FormattingEnabled = true;
+        this.NameStepComboBox.Location = new System.Drawing.Point(522, 170);
+        this.NameStepComboBox.Name = "NameStepComboBox";
+        this.NameStepComboBox.Size = new System.Drawing.Size(70, 21);
+        this.NameStepComboBox.TabIndex = 148;
+        this.NameStepComboBox.SelectedIndexChanged += new System.EventHandler(this.UpdateStatusColor);
         // 
         // ItemIndexLabel
         // 
@@ -2303,7 +2303,7 @@ public sealed partial class MainForm : Form
         this.pageBPanel.Controls.Add(this.sessionLabelB);
         this.pageBPanel.Controls.Add(this.sessionLabelA);
         this.pageBPanel.Controls.Add(this.sessionNumeric);
-        this.pageBPanel.Controls.Add(this.ExtraComboBox);
+        this.pageBPanel.Controls.Add(this.SessionStepComboBox);
         this.pageBPanel.Location = new System.Drawing.Point(95, 287);
         this.pageBPanel.Name = "pageBPanel";
         this.pageBPanel.Size = new System.Drawing.Size(323, 57);
@@ -2349,15 +2349,15 @@ public sealed partial class MainForm : Form
             0,
             0});
         // 
-        // ExtraComboBox
+        // SessionStepComboBox
         // 
-        this.ExtraComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-        this.ExtraComboBox.FormattingEnabled = true;
-        this.ExtraComboBox.Location = new System.Drawing.Point(22, 5);
-        this.ExtraComboBox.Name = "ExtraComboBox";
-        this.ExtraComboBox.Size = new System.Drawing.Size(74, 21);
-        this.ExtraComboBox.TabIndex = 0;
-        this.ExtraComboBox.SelectedIndexChanged += new System.EventHandler(this.UpdateExtraColor);
+        this.SessionStepComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+        this.SessionStepComboBox.FormattingEnabled = true;
+        this.SessionStepComboBox.Location = new System.Drawing.Point(22, 5);
+        this.SessionStepComboBox.Name = "SessionStepComboBox";
+        this.SessionStepComboBox.Size = new System.Drawing.Size(74, 21);
+        this.SessionStepComboBox.TabIndex = 0;
+        this.SessionStepComboBox.SelectedIndexChanged += new System.EventHandler(this.UpdateExtraColor);
         // 
         // MainForm
         // 

@@ -30,7 +30,7 @@ public sealed partial class MainForm : Form
         int index;
         // Index 1 takes the settings from the next prepared entry before anything is built, so the
         // frames of this call already carry that entry's values.
-        if (this.PortNameComboBox.SelectedIndex == 1)
+        if (this.EntrySourceComboBox.SelectedIndex == 1)
         {
             // With an empty list, only a red message is logged. No entry is applied, and the rest
             // of the method still builds and sends frames from the form.
@@ -145,18 +145,18 @@ public sealed partial class MainForm : Form
         }
         // Steps the counter within its Minimum and Maximum before the line record below reads it,
         // so the frame carries the stepped value.
-        if (this.OptionComboBox.SelectedIndex == 1)
+        if (this.CountStepComboBox.SelectedIndex == 1)
         {
             if (this.CountNumeric.Value < this.CountNumeric.Maximum)
             {
                 this.CountNumeric.Value = this.CountNumeric.Value + 1m;
             }
         }
-        else if (this.OptionComboBox.SelectedIndex == 2 && this.CountNumeric.Value > this.CountNumeric.Minimum)
+        else if (this.CountStepComboBox.SelectedIndex == 2 && this.CountNumeric.Value > this.CountNumeric.Minimum)
         {
             this.CountNumeric.Value = this.CountNumeric.Value - 1m;
         }
-        if (this.ParityComboBox.SelectedIndex == 1)
+        if (this.NameStepComboBox.SelectedIndex == 1)
         {
             // Random.Next(0, 0) returns 0 without throwing. The index is only used after the count
             // check.
@@ -166,7 +166,7 @@ public sealed partial class MainForm : Form
                 this.NameComboBox.Text = this.ItemPicker.ItemList.Items[index].Text;
             }
         }
-        else if (this.ParityComboBox.SelectedIndex == 2)
+        else if (this.NameStepComboBox.SelectedIndex == 2)
         {
             string @string = this.ReadClipboardText(64);
             this.SplitIntoFields(@string, new char[]
@@ -175,7 +175,7 @@ public sealed partial class MainForm : Form
                 '@'
             });
         }
-        else if (this.ParityComboBox.SelectedIndex == 3)
+        else if (this.NameStepComboBox.SelectedIndex == 3)
         {
             // Non-numeric name text makes Convert throw. The exception is swallowed and the name
             // stays as it was. Stepping up stops at GetItemCount - 1.
@@ -192,7 +192,7 @@ public sealed partial class MainForm : Form
             {
             }
         }
-        else if (this.ParityComboBox.SelectedIndex == 4)
+        else if (this.NameStepComboBox.SelectedIndex == 4)
         {
             try
             {
@@ -247,34 +247,34 @@ public sealed partial class MainForm : Form
                         }
                 }
                 index = random.Next(num, num2);
-                // The format string depends on the handshake mode, matching the text or numeric
+                // The format string depends on the prefix format, matching the text or numeric
                 // record built from this value just below.
-                if (this.HandshakeComboBox.SelectedIndex == 0)
+                if (this.PrefixFormatComboBox.SelectedIndex == 0)
                 {
                     this.PrefixComboBox.Text = index.ToString(StringTable.Get(829653866));
                 }
-                else if (this.HandshakeComboBox.SelectedIndex == 1)
+                else if (this.PrefixFormatComboBox.SelectedIndex == 1)
                 {
                     this.PrefixComboBox.Text = index.ToString(StringTable.Get(829666684));
                 }
             }
-            if (this.HandshakeComboBox.SelectedIndex == 0)
+            if (this.PrefixFormatComboBox.SelectedIndex == 0)
             {
                 MessageEncoder.TextRecord x = new MessageEncoder.TextRecord(this.PrefixComboBox.Text);
                 this.frames.Add(x.GetFrameBytes());
             }
-            else if (this.HandshakeComboBox.SelectedIndex == 1)
+            else if (this.PrefixFormatComboBox.SelectedIndex == 1)
             {
                 MessageEncoder.NumericRecord y = new MessageEncoder.NumericRecord(this.PrefixComboBox.Text, StringTable.Get(829677628), 4, 4);
                 this.frames.Add(y.GetFrameBytes());
             }
         }
-        if (this.EnableAltCheck.Checked && this.HandshakeComboBox.SelectedIndex == 0)
+        if (this.EnableAltCheck.Checked && this.PrefixFormatComboBox.SelectedIndex == 0)
         {
             MessageEncoder.TextRecord x2 = new MessageEncoder.TextRecord(this.SuffixComboBox.Text, true);
             this.frames.Add(x2.GetFrameBytes());
         }
-        else if (this.EnableAltCheck.Checked && this.HandshakeComboBox.SelectedIndex == 1)
+        else if (this.EnableAltCheck.Checked && this.PrefixFormatComboBox.SelectedIndex == 1)
         {
             MessageEncoder.TextRecord x4 = new MessageEncoder.TextRecord(this.SuffixComboBox.Text, StringTable.Get(829677572), 2, 2);
             this.frames.Add(x4.GetFrameBytes());
@@ -319,7 +319,7 @@ public sealed partial class MainForm : Form
                         // writes there ends up in this frame.
                         this.UpdateTimestamp();
                     }
-                    if (this.ColorSchemeComboBox.SelectedIndex == 0)
+                    if (this.LayoutComboBox.SelectedIndex == 0)
                     {
                         // The two texts are joined by a newline only when the second is not empty,
                         // then two newlines close the block. "A" and "B" give "A\nB\n\n", while
@@ -341,12 +341,12 @@ public sealed partial class MainForm : Form
                             stringBuilder.Append(this.AuthorTextBox.Text);
                         }
                     }
-                    else if (this.ColorSchemeComboBox.SelectedIndex == 1)
+                    else if (this.LayoutComboBox.SelectedIndex == 1)
                     {
-                        // BaudRateComboBox must hold an integer, because Convert.ToInt32 throws on
+                        // WidthComboBox must hold an integer, because Convert.ToInt32 throws on
                         // other text and nothing here catches it. Any other scheme index sends an
                         // empty text.
-                        stringBuilder.Append(this.PadOrTruncatePair(this.NoteTextBox.Text, this.AuthorTextBox.Text, System.Convert.ToInt32(this.BaudRateComboBox.Text)));
+                        stringBuilder.Append(this.PadOrTruncatePair(this.NoteTextBox.Text, this.AuthorTextBox.Text, System.Convert.ToInt32(this.WidthComboBox.Text)));
                     }
                     MessageEncoder.PaymentRecord ac = new MessageEncoder.PaymentRecord(stringBuilder.ToString());
                     this.frames.Add(ac.GetFrameBytes());
@@ -358,7 +358,7 @@ public sealed partial class MainForm : Form
                     {
                         this.UpdateTimestamp();
                     }
-                    if (this.ColorSchemeComboBox.SelectedIndex == 0)
+                    if (this.LayoutComboBox.SelectedIndex == 0)
                     {
                         if (this.ShowGridCheck.Checked)
                         {
@@ -376,9 +376,9 @@ public sealed partial class MainForm : Form
                             stringBuilder2.Append(this.TitleTextBox.Text);
                         }
                     }
-                    else if (this.ColorSchemeComboBox.SelectedIndex == 1)
+                    else if (this.LayoutComboBox.SelectedIndex == 1)
                     {
-                        stringBuilder2.Append(this.PadOrTruncatePair(this.CommentTextBox.Text, this.TitleTextBox.Text, System.Convert.ToInt32(this.BaudRateComboBox.Text)));
+                        stringBuilder2.Append(this.PadOrTruncatePair(this.CommentTextBox.Text, this.TitleTextBox.Text, System.Convert.ToInt32(this.WidthComboBox.Text)));
                     }
                     MessageEncoder.PaymentRecord ac2 = new MessageEncoder.PaymentRecord(stringBuilder2.ToString());
                     this.frames.Add(ac2.GetFrameBytes());
@@ -438,7 +438,7 @@ public sealed partial class MainForm : Form
                 {
                     this.UpdateTimestamp();
                 }
-                if (this.ColorSchemeComboBox.SelectedIndex == 0)
+                if (this.LayoutComboBox.SelectedIndex == 0)
                 {
                     if (this.ShowGridCheck.Checked)
                     {
@@ -465,10 +465,10 @@ public sealed partial class MainForm : Form
                         stringBuilder4.Append(this.TitleTextBox.Text);
                     }
                 }
-                else if (this.ColorSchemeComboBox.SelectedIndex == 1)
+                else if (this.LayoutComboBox.SelectedIndex == 1)
                 {
-                    stringBuilder3.Append(this.PadOrTruncatePair(this.NoteTextBox.Text, this.AuthorTextBox.Text, System.Convert.ToInt32(this.BaudRateComboBox.Text)));
-                    stringBuilder4.Append(this.PadOrTruncatePair(this.CommentTextBox.Text, this.TitleTextBox.Text, System.Convert.ToInt32(this.BaudRateComboBox.Text)));
+                    stringBuilder3.Append(this.PadOrTruncatePair(this.NoteTextBox.Text, this.AuthorTextBox.Text, System.Convert.ToInt32(this.WidthComboBox.Text)));
+                    stringBuilder4.Append(this.PadOrTruncatePair(this.CommentTextBox.Text, this.TitleTextBox.Text, System.Convert.ToInt32(this.WidthComboBox.Text)));
                 }
                 // In paired records, the first uses Note/Author with the theme number and the
                 // second uses Comment/Title with the cursor style number. The same split is kept
@@ -730,7 +730,7 @@ public sealed partial class MainForm : Form
         // This runs after the text frames but before any frame that reads FilterComboBox or
         // ItemTextBox. The block, receipt and status frames below therefore carry the value chosen
         // in this same call.
-        if (this.DataBitsComboBox.SelectedIndex == 1)
+        if (this.FilterStepComboBox.SelectedIndex == 1)
         {
             if (this.ItemPicker.DetailList.Items.Count > 0)
             {
@@ -740,11 +740,11 @@ public sealed partial class MainForm : Form
                 this.ItemTextBox.Text = this.ItemPicker.DetailList.Items[index].SubItems[1].Text;
             }
         }
-        else if (this.DataBitsComboBox.SelectedIndex == 2)
+        else if (this.FilterStepComboBox.SelectedIndex == 2)
         {
             this.ItemTextBox.Text = this.ReadClipboardText(64);
         }
-        else if (this.DataBitsComboBox.SelectedIndex == 3)
+        else if (this.FilterStepComboBox.SelectedIndex == 3)
         {
             try
             {
@@ -761,7 +761,7 @@ public sealed partial class MainForm : Form
             {
             }
         }
-        else if (this.DataBitsComboBox.SelectedIndex == 4)
+        else if (this.FilterStepComboBox.SelectedIndex == 4)
         {
             try
             {
@@ -971,7 +971,7 @@ public sealed partial class MainForm : Form
                 this.sessionCountNumeric.Value = new decimal(99);
             }
         }
-        if (this.ExtraComboBox.SelectedItem.ToString() == StringTable.Get(829653539))
+        if (this.SessionStepComboBox.SelectedItem.ToString() == StringTable.Get(829653539))
         {
             if (this.sessionNumeric.Value < new decimal(99))
             {
@@ -982,7 +982,7 @@ public sealed partial class MainForm : Form
                 this.sessionNumeric.Value = new decimal(99);
             }
         }
-        else if (this.ExtraComboBox.SelectedItem.ToString() == StringTable.Get(829653549))
+        else if (this.SessionStepComboBox.SelectedItem.ToString() == StringTable.Get(829653549))
         {
             // Decrements once per call and stops at 1. Values of 1 or below are set to 1.
             if (this.sessionNumeric.Value > new decimal(1))

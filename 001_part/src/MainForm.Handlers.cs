@@ -215,8 +215,8 @@ public sealed partial class MainForm : Form
         this.NameComboBox.Text = "0.0";
         this.FilterComboBox.Text = "0.0";
         // Both combo boxes must hold at least one item, or setting index 0 throws.
-        this.ParityComboBox.SelectedIndex = 0;
-        this.DataBitsComboBox.SelectedIndex = 0;
+        this.NameStepComboBox.SelectedIndex = 0;
+        this.FilterStepComboBox.SelectedIndex = 0;
     }
 
     private void PickItemsFromList(object sender, EventArgs e)
@@ -410,61 +410,61 @@ public sealed partial class MainForm : Form
     {
         // Index 0 keeps the normal window colour. Any other index, including -1 for no selection,
         // gets the Info highlight. The next four handlers follow the same rule.
-        if (this.OptionComboBox.SelectedIndex == 0)
+        if (this.CountStepComboBox.SelectedIndex == 0)
         {
-            this.OptionComboBox.BackColor = SystemColors.Window;
+            this.CountStepComboBox.BackColor = SystemColors.Window;
         }
         else
         {
-            this.OptionComboBox.BackColor = SystemColors.Info;
+            this.CountStepComboBox.BackColor = SystemColors.Info;
         }
     }
 
     private void UpdateStatusColor(object sender, EventArgs e)
     {
-        if (this.ParityComboBox.SelectedIndex == 0)
+        if (this.NameStepComboBox.SelectedIndex == 0)
         {
-            this.ParityComboBox.BackColor = SystemColors.Window;
+            this.NameStepComboBox.BackColor = SystemColors.Window;
         }
         else
         {
-            this.ParityComboBox.BackColor = SystemColors.Info;
+            this.NameStepComboBox.BackColor = SystemColors.Info;
         }
     }
 
     private void UpdateSourceColor(object sender, EventArgs e)
     {
-        if (this.DataBitsComboBox.SelectedIndex == 0)
+        if (this.FilterStepComboBox.SelectedIndex == 0)
         {
-            this.DataBitsComboBox.BackColor = SystemColors.Window;
+            this.FilterStepComboBox.BackColor = SystemColors.Window;
         }
         else
         {
-            this.DataBitsComboBox.BackColor = SystemColors.Info;
+            this.FilterStepComboBox.BackColor = SystemColors.Info;
         }
     }
 
     private void UpdateExtraColor(object sender, EventArgs e)
     {
-        if (this.ExtraComboBox.SelectedIndex == 0)
+        if (this.SessionStepComboBox.SelectedIndex == 0)
         {
-            this.ExtraComboBox.BackColor = SystemColors.Window;
+            this.SessionStepComboBox.BackColor = SystemColors.Window;
         }
         else
         {
-            this.ExtraComboBox.BackColor = SystemColors.Info;
+            this.SessionStepComboBox.BackColor = SystemColors.Info;
         }
     }
 
     private void UpdateTypeColor(object sender, EventArgs e)
     {
-        if (this.PortNameComboBox.SelectedIndex == 0)
+        if (this.EntrySourceComboBox.SelectedIndex == 0)
         {
-            this.PortNameComboBox.BackColor = SystemColors.Window;
+            this.EntrySourceComboBox.BackColor = SystemColors.Window;
         }
         else
         {
-            this.PortNameComboBox.BackColor = SystemColors.Info;
+            this.EntrySourceComboBox.BackColor = SystemColors.Info;
         }
     }
 
@@ -630,16 +630,16 @@ public sealed partial class MainForm : Form
         {
             this.ItemScrollBar.Enabled = true;
             this.DelayUpDown.Enabled = false;
-            // DataBits is reset to its first choice before it is locked, so the disabled box never
+            // The step is reset to its first choice before it is locked, so the disabled box never
             // keeps another selection.
-            this.DataBitsComboBox.SelectedIndex = 0;
-            this.DataBitsComboBox.Enabled = false;
+            this.FilterStepComboBox.SelectedIndex = 0;
+            this.FilterStepComboBox.Enabled = false;
         }
         else
         {
             this.ItemScrollBar.Enabled = false;
             this.DelayUpDown.Enabled = true;
-            this.DataBitsComboBox.Enabled = true;
+            this.FilterStepComboBox.Enabled = true;
         }
     }
 
@@ -764,7 +764,7 @@ public sealed partial class MainForm : Form
     private void ProfileChanged(object sender, EventArgs e)
     {
         // Requires a selected item. Values other than "Input" and "Output" change nothing.
-        if (this.HandshakeComboBox.SelectedItem.ToString() == "Input")
+        if (this.PrefixFormatComboBox.SelectedItem.ToString() == "Input")
         {
             this.EnableAltCheck.Enabled = true;
             this.SuffixComboBox.Enabled = true;
@@ -773,7 +773,7 @@ public sealed partial class MainForm : Form
         }
         else
         {
-            if (this.HandshakeComboBox.SelectedItem.ToString() == "Output")
+            if (this.PrefixFormatComboBox.SelectedItem.ToString() == "Output")
             {
                 this.EnableAltCheck.Enabled = true;
                 this.SuffixComboBox.Enabled = true;

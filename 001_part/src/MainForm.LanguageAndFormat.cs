@@ -64,26 +64,26 @@ public sealed partial class MainForm : Form
         this.EchoCheck.Text = this.Resources.GetString("aik_Text");
         this.asciiRadioButton.Text = this.Resources.GetString("adi_Text");
         this.binaryRadioButton.Text = this.Resources.GetString("adj_Text");
-        // The first five entries of hostModeOptions and flowOptions come from the same keys, so the two arrays hold
+        // The first five entries of nameStepOptions and filterStepOptions come from the same keys, so the two arrays hold
         // the same strings in the same order.
-        this.hostModeOptions[0] = this.flowOptions[0] = this.Resources.GetString("akv_Text_0");
-        this.hostModeOptions[1] = this.flowOptions[1] = this.Resources.GetString("akv_Text_1");
-        this.hostModeOptions[2] = this.flowOptions[2] = this.Resources.GetString("akv_Text_2");
-        this.hostModeOptions[3] = this.flowOptions[3] = this.Resources.GetString("akv_Text_3");
-        this.hostModeOptions[4] = this.flowOptions[4] = this.Resources.GetString("akv_Text_4");
-        // handshakeOptions takes only entries 0, 3 and 4 of that list, so its index 1 matches index 3 in hostModeOptions
-        // and flowOptions, and its index 2 matches index 4.
-        this.handshakeOptions[0] = this.Resources.GetString("akv_Text_0");
-        this.handshakeOptions[1] = this.Resources.GetString("akv_Text_3");
-        this.handshakeOptions[2] = this.Resources.GetString("akv_Text_4");
+        this.nameStepOptions[0] = this.filterStepOptions[0] = this.Resources.GetString("akv_Text_0");
+        this.nameStepOptions[1] = this.filterStepOptions[1] = this.Resources.GetString("akv_Text_1");
+        this.nameStepOptions[2] = this.filterStepOptions[2] = this.Resources.GetString("akv_Text_2");
+        this.nameStepOptions[3] = this.filterStepOptions[3] = this.Resources.GetString("akv_Text_3");
+        this.nameStepOptions[4] = this.filterStepOptions[4] = this.Resources.GetString("akv_Text_4");
+        // countStepOptions takes only entries 0, 3 and 4 of that list, so its index 1 matches index 3 in nameStepOptions
+        // and filterStepOptions, and its index 2 matches index 4.
+        this.countStepOptions[0] = this.Resources.GetString("akv_Text_0");
+        this.countStepOptions[1] = this.Resources.GetString("akv_Text_3");
+        this.countStepOptions[2] = this.Resources.GetString("akv_Text_4");
         this.unitOptions[0] = this.Resources.GetString("akz_Text_0");
         this.unitOptions[1] = this.Resources.GetString("akz_Text_1");
         this.unitOptions[2] = this.Resources.GetString("akz_Text_2");
         this.unitOptions[3] = this.Resources.GetString("akz_Text_3");
         this.unitOptions[4] = this.Resources.GetString("akz_Text_4");
         this.frameLabel.Text = this.Resources.GetString("adn_Text");
-        this.checksumOptions[0] = this.Resources.GetString("akq_Text_0");
-        this.checksumOptions[1] = this.Resources.GetString("akq_Text_1");
+        this.layoutOptions[0] = this.Resources.GetString("akq_Text_0");
+        this.layoutOptions[1] = this.Resources.GetString("akq_Text_1");
         this.packetSizeLabel.Text = this.Resources.GetString("agj_Text");
         this.ShowGridCheck.Text = this.Resources.GetString("adl_Text");
         this.ConsoleCheck.Text = this.Resources.GetString("afi_Text");
@@ -99,8 +99,8 @@ public sealed partial class MainForm : Form
         this.DtrCheck.Text = this.Resources.GetString("aho_Text");
         this.AnimateCheck.Text = this.Resources.GetString("adp_Text");
         this.packetCountLabel.Text = this.Resources.GetString("agk_Text");
-        this.encodingOptions[0] = this.Resources.GetString("aky_Text_0");
-        this.encodingOptions[1] = this.Resources.GetString("aky_Text_1");
+        this.entrySourceOptions[0] = this.Resources.GetString("aky_Text_0");
+        this.entrySourceOptions[1] = this.Resources.GetString("aky_Text_1");
         this.terminatorLabel.Text = this.Resources.GetString("acz_Text");
         this.ShowStatusBarCheck.Text = this.Resources.GetString("acg_Text");
         this.openButton.Text = this.Resources.GetString("abu_Text");
@@ -320,20 +320,20 @@ public sealed partial class MainForm : Form
 
     private void OnRestrictedModeChanged(object sender, EventArgs e)
     {
-        // While AltMenuItem is checked, CurrentTimeCheck is forced unchecked and PortNameComboBox is reset to index 0 and locked.
+        // While AltMenuItem is checked, CurrentTimeCheck is forced unchecked and EntrySourceComboBox is reset to index 0 and locked.
         // Unchecking AltMenuItem re-enables both but does not restore their earlier values.
         if (this.AltMenuItem.Checked)
         {
             this.CurrentTimeCheck.Enabled = false;
             this.CurrentTimeCheck.CheckState = CheckState.Unchecked;
-            this.PortNameComboBox.SelectedIndex = 0;
-            this.PortNameComboBox.Enabled = false;
+            this.EntrySourceComboBox.SelectedIndex = 0;
+            this.EntrySourceComboBox.Enabled = false;
         }
 
         else
         {
             this.CurrentTimeCheck.Enabled = true;
-            this.PortNameComboBox.Enabled = true;
+            this.EntrySourceComboBox.Enabled = true;
         }
     }
 

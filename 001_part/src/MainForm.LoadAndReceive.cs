@@ -203,7 +203,7 @@ public sealed partial class MainForm : Form
                 {
                     // Setting SelectedItem only selects a value the list already holds, so the
                     // port list has to be filled before this runs.
-                    PortNameComboBox.SelectedItem = xi.Value;
+                    EntrySourceComboBox.SelectedItem = xi.Value;
                 }
                 if (xi.Key.ToString() == "serial_settings_checked")
                 {
@@ -211,7 +211,7 @@ public sealed partial class MainForm : Form
                 }
                 if (xi.Key.ToString() == "serial_settings_xml_combobox")
                 {
-                    HandshakeComboBox.SelectedItem = xi.Value;
+                    PrefixFormatComboBox.SelectedItem = xi.Value;
                 }
                 if (xi.Key.ToString() == "blink_store_light")
                 {
@@ -265,11 +265,11 @@ public sealed partial class MainForm : Form
                 }
                 if (xi.Key.ToString() == "voice_running_type")
                 {
-                    ColorSchemeComboBox.SelectedItem = xi.Value;
+                    LayoutComboBox.SelectedItem = xi.Value;
                 }
                 if (xi.Key.ToString() == "voice_chime_type")
                 {
-                    BaudRateComboBox.SelectedItem = xi.Value;
+                    WidthComboBox.SelectedItem = xi.Value;
                 }
                 if (xi.Key.ToString() == "max_speed_setting")
                 {
@@ -295,11 +295,11 @@ public sealed partial class MainForm : Form
                 }
                 if (xi.Key.ToString() == "border_line_distance_combobox")
                 {
-                    OptionComboBox.SelectedItem = xi.Value;
+                    CountStepComboBox.SelectedItem = xi.Value;
                 }
                 if (xi.Key.ToString() == "border_line_distance_BLD_combobox")
                 {
-                    ParityComboBox.SelectedItem = xi.Value;
+                    NameStepComboBox.SelectedItem = xi.Value;
                 }
                 if (xi.Key.ToString() == "border_line_distance_checkbox")
                 {
@@ -329,7 +329,7 @@ public sealed partial class MainForm : Form
                 }
                 if (xi.Key.ToString() == "Voltage_change_combobox")
                 {
-                    DataBitsComboBox.SelectedItem = xi.Value;
+                    FilterStepComboBox.SelectedItem = xi.Value;
                 }
                 if (xi.Key.ToString() == "Voltage_change_trackbar")
                 {
@@ -429,11 +429,11 @@ public sealed partial class MainForm : Form
                 }
                 if (xi.Key.ToString() == "Test_mode_value")
                 {
-                    LanguageComboBox.SelectedItem = xi.Value;
+                    IntervalComboBox.SelectedItem = xi.Value;
                 }
                 if (xi.Key.ToString() == "ATC_system_version_setting_combobox")
                 {
-                    EncodingComboBox.SelectedItem = xi.Value;
+                    PortComboBox.SelectedItem = xi.Value;
                 }
                 if (xi.Key.ToString() == "ATC_system_version_setting_checkbox")
                 {

@@ -29,9 +29,9 @@ public sealed partial class MainForm : Form
 				// The file is rewritten in full each time, and every key must match the one used
 				// when settings are read back.
 				ResourceWriter writer = new ResourceWriter(Path.Combine(appDirectory, StringTable.aup(829660297)));
-				writer.AddResource(StringTable.aup(829660314), PortNameComboBox.SelectedItem);
+				writer.AddResource(StringTable.aup(829660314), EntrySourceComboBox.SelectedItem);
 				writer.AddResource(StringTable.aup(829660388), AutoSaveCheck.Checked);
-				writer.AddResource(StringTable.aup(829660400), HandshakeComboBox.SelectedItem);
+				writer.AddResource(StringTable.aup(829660400), PrefixFormatComboBox.SelectedItem);
 				writer.AddResource(StringTable.aup(829660352), StatusMenuItem.Checked);
 				writer.AddResource(StringTable.aup(829660369), ShowToolbarCheck.Checked);
 				writer.AddResource(StringTable.aup(829660194), OpacityTrackBar.Value);
@@ -44,22 +44,22 @@ public sealed partial class MainForm : Form
 				writer.AddResource(StringTable.aup(829660581), ThemeComboBox.SelectedItem);
 				writer.AddResource(StringTable.aup(829660597), CursorStyleComboBox.SelectedItem);
 				writer.AddResource(StringTable.aup(829660550), ModeComboBox.SelectedItem);
-				writer.AddResource(StringTable.aup(829660567), ColorSchemeComboBox.SelectedItem);
-				writer.AddResource(StringTable.aup(829660649), BaudRateComboBox.SelectedItem);
+				writer.AddResource(StringTable.aup(829660567), LayoutComboBox.SelectedItem);
+				writer.AddResource(StringTable.aup(829660649), WidthComboBox.SelectedItem);
 				writer.AddResource(StringTable.aup(829660663), ShowGridCheck.Checked);
 				writer.AddResource(StringTable.aup(829660611), ConsoleCheck.Checked);
 				writer.AddResource(StringTable.aup(829660627), ReceiveModeComboBox.SelectedItem);
 				writer.AddResource(StringTable.aup(829660452), VolumeScrollBar.Value);
 				writer.AddResource(StringTable.aup(829660471), EchoCheck.Checked);
-				writer.AddResource(StringTable.aup(829660423), OptionComboBox.SelectedItem);
-				writer.AddResource(StringTable.aup(829660438), ParityComboBox.SelectedItem);
+				writer.AddResource(StringTable.aup(829660423), CountStepComboBox.SelectedItem);
+				writer.AddResource(StringTable.aup(829660438), NameStepComboBox.SelectedItem);
 				writer.AddResource(StringTable.aup(829660518), DebugModeCheck.Checked);
 				writer.AddResource(StringTable.aup(829660532), ToolbarPositionComboBox.SelectedItem);
 				writer.AddResource(StringTable.aup(829660481), historyIndex);
 				writer.AddResource(StringTable.aup(829660494), AltMenuCheck.Checked);
 				writer.AddResource(StringTable.aup(829678240), LogLevelComboBox.SelectedItem);
 				writer.AddResource(StringTable.aup(829678255), CurrentTimeCheck.Checked);
-				writer.AddResource(StringTable.aup(829678214), DataBitsComboBox.SelectedItem);
+				writer.AddResource(StringTable.aup(829678214), FilterStepComboBox.SelectedItem);
 				writer.AddResource(StringTable.aup(829678228), DelayUpDown.Value);
 				writer.AddResource(StringTable.aup(829678310), ClearOnSendCheck.Checked);
 				writer.AddResource(StringTable.aup(829678323), TimestampCheck.Checked);
@@ -83,8 +83,8 @@ public sealed partial class MainForm : Form
 				writer.AddResource(StringTable.aup(829678394), RtsCheck.Checked);
 				writer.AddResource(StringTable.aup(829678343), KeyMapComboBox.SelectedItem);
 				writer.AddResource(StringTable.aup(829678354), ShowStatusBarCheck.Checked);
-				writer.AddResource(StringTable.aup(829678366), LanguageComboBox.SelectedItem);
-				writer.AddResource(StringTable.aup(829678446), EncodingComboBox.SelectedItem);
+				writer.AddResource(StringTable.aup(829678366), IntervalComboBox.SelectedItem);
+				writer.AddResource(StringTable.aup(829678446), PortComboBox.SelectedItem);
 				writer.AddResource(StringTable.aup(829678460), ToolTipsCheck.Checked);
 				writer.AddResource(StringTable.aup(829678408), Preview.AlertModeMenuItem.Checked);
 				// Size and Location are stored as serializable structs, not as strings.
@@ -173,17 +173,17 @@ public sealed partial class MainForm : Form
 		if (Port.IsOpen == true) {
 			try {
 				Port.Close();
-				Port.PortName = EncodingComboBox.Text;
+				Port.PortName = PortComboBox.Text;
 				Port.Open();
 			} catch (Exception) {
-				MessageBox.Show(Resources.GetString(StringTable.aup(829664568)) + EncodingComboBox.Text + Resources.GetString(StringTable.aup(829664536)), Resources.GetString(StringTable.aup(829665966)), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				MessageBox.Show(Resources.GetString(StringTable.aup(829664568)) + PortComboBox.Text + Resources.GetString(StringTable.aup(829664536)), Resources.GetString(StringTable.aup(829665966)), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
 		} else {
 			try {
-				Port.PortName = EncodingComboBox.Text;
+				Port.PortName = PortComboBox.Text;
 				Port.Open();
 			} catch (Exception) {
-				MessageBox.Show(Resources.GetString(StringTable.aup(829664568)) + EncodingComboBox.Text + Resources.GetString(StringTable.aup(829664536)), Resources.GetString(StringTable.aup(829665966)), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				MessageBox.Show(Resources.GetString(StringTable.aup(829664568)) + PortComboBox.Text + Resources.GetString(StringTable.aup(829664536)), Resources.GetString(StringTable.aup(829665966)), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
 		}
 	}
@@ -314,15 +314,15 @@ public sealed partial class MainForm : Form
 	
 	private void UpdateModeVisibility(object sender, EventArgs e) {
 		// Indices other than 0 and 1 leave the controls as they are.
-		if (ColorSchemeComboBox.SelectedIndex == 0) {
+		if (LayoutComboBox.SelectedIndex == 0) {
 			ShowGridCheck.Enabled = true;
-			BaudRateComboBox.Visible = true;
-			BaudRateComboBox.Enabled = false;
+			WidthComboBox.Visible = true;
+			WidthComboBox.Enabled = false;
 			packetSizeLabel.Text = Resources.GetString(StringTable.aup(829663339));
-		} else if (ColorSchemeComboBox.SelectedIndex == 1) {
+		} else if (LayoutComboBox.SelectedIndex == 1) {
 			ShowGridCheck.Enabled = false;
-			BaudRateComboBox.Visible = true;
-			BaudRateComboBox.Enabled = true;
+			WidthComboBox.Visible = true;
+			WidthComboBox.Enabled = true;
 			packetSizeLabel.Text = Resources.GetString(StringTable.aup(829663339));
 		}
 	}

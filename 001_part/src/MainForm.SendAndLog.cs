@@ -127,7 +127,7 @@ public sealed partial class MainForm : Form
     private void OnTimerToggled(object sender, EventArgs e)
     {
         // The interval choice is only open while cyclic sending is on.
-        this.LanguageComboBox.Enabled = this.ShowStatusBarCheck.Checked;
+        this.IntervalComboBox.Enabled = this.ShowStatusBarCheck.Checked;
         this.pollTimer.Enabled = this.ShowStatusBarCheck.Checked;
     }
 
@@ -140,7 +140,7 @@ public sealed partial class MainForm : Form
     {
         // The choices' texts are hidden, so the interval follows the position: one second for
         // the first choice, one more for each further one.
-        this.pollTimer.Interval = (this.LanguageComboBox.SelectedIndex + 1) * 1000;
+        this.pollTimer.Interval = (this.IntervalComboBox.SelectedIndex + 1) * 1000;
     }
 
     private void OnDelayChanged(object sender, EventArgs e)

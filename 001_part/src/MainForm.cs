@@ -24,7 +24,7 @@ public sealed partial class MainForm : Form {
         string[] array = new string[2];
         array[0] = StringTable.Get(829668581);
         array[1] = StringTable.Get(829668593);
-        this.parityOptions = array;
+        this.prefixFormatOptions = array;
         // Twelve mode entries, bound to FontComboBox with index 0 selected.
         this.modeOptions = new string[] {
             StringTable.Get(829668544),
@@ -125,12 +125,12 @@ public sealed partial class MainForm : Form {
         sessionItems[0] = StringTable.Get(829668715);
         sessionItems[1] = StringTable.Get(829668728);
         this.sessionOptions = sessionItems;
-        string[] checksumItems = new string[2];
-        checksumItems[0] = StringTable.Get(829668676);
-        checksumItems[1] = StringTable.Get(829668691);
-        this.checksumOptions = checksumItems;
-        // Only two packet sizes are offered, 16 and 24.
-        this.packetSizeOptions = new int[] {
+        string[] layoutItems = new string[2];
+        layoutItems[0] = StringTable.Get(829668676);
+        layoutItems[1] = StringTable.Get(829668691);
+        this.layoutOptions = layoutItems;
+        // Only two widths are offered, 16 and 24.
+        this.widthOptions = new int[] {
             16,
             24
         };
@@ -154,36 +154,36 @@ public sealed partial class MainForm : Form {
         hostPortItems[5] = StringTable.Get(829668018);
         hostPortItems[6] = StringTable.Get(829668026);
         this.hostPortOptions = hostPortItems;
-        string[] hostModeItems = new string[5];
-        hostModeItems[0] = StringTable.Get(829653753);
-        hostModeItems[1] = StringTable.Get(829653702);
-        hostModeItems[2] = StringTable.Get(829653715);
-        hostModeItems[3] = StringTable.Get(829653539);
-        hostModeItems[4] = StringTable.Get(829653549);
-        this.hostModeOptions = hostModeItems;
-        string[] flowItems = new string[5];
-        flowItems[0] = StringTable.Get(829653753);
-        flowItems[1] = StringTable.Get(829653702);
-        flowItems[2] = StringTable.Get(829653715);
-        flowItems[3] = StringTable.Get(829653539);
-        flowItems[4] = StringTable.Get(829653549);
-        this.flowOptions = flowItems;
-        // This is a separate array from handshakeOptions with the same three keys, so the
-        // Extra combo box bound to it keeps its own selection.
-        string[] stopBitItems = new string[3];
-        stopBitItems[0] = StringTable.Get(829653753);
-        stopBitItems[1] = StringTable.Get(829653539);
-        stopBitItems[2] = StringTable.Get(829653549);
-        this.stopBitOptions = stopBitItems;
-        string[] handshakeItems = new string[3];
-        handshakeItems[0] = StringTable.Get(829653753);
-        handshakeItems[1] = StringTable.Get(829653539);
-        handshakeItems[2] = StringTable.Get(829653549);
-        this.handshakeOptions = handshakeItems;
-        string[] encodingItems = new string[2];
-        encodingItems[0] = StringTable.Get(829653558);
-        encodingItems[1] = StringTable.Get(829653504);
-        this.encodingOptions = encodingItems;
+        string[] nameStepItems = new string[5];
+        nameStepItems[0] = StringTable.Get(829653753);
+        nameStepItems[1] = StringTable.Get(829653702);
+        nameStepItems[2] = StringTable.Get(829653715);
+        nameStepItems[3] = StringTable.Get(829653539);
+        nameStepItems[4] = StringTable.Get(829653549);
+        this.nameStepOptions = nameStepItems;
+        string[] filterStepItems = new string[5];
+        filterStepItems[0] = StringTable.Get(829653753);
+        filterStepItems[1] = StringTable.Get(829653702);
+        filterStepItems[2] = StringTable.Get(829653715);
+        filterStepItems[3] = StringTable.Get(829653539);
+        filterStepItems[4] = StringTable.Get(829653549);
+        this.filterStepOptions = filterStepItems;
+        // This is a separate array from countStepOptions with the same three keys, so the
+        // session step box bound to it keeps its own selection.
+        string[] sessionStepItems = new string[3];
+        sessionStepItems[0] = StringTable.Get(829653753);
+        sessionStepItems[1] = StringTable.Get(829653539);
+        sessionStepItems[2] = StringTable.Get(829653549);
+        this.sessionStepOptions = sessionStepItems;
+        string[] countStepItems = new string[3];
+        countStepItems[0] = StringTable.Get(829653753);
+        countStepItems[1] = StringTable.Get(829653539);
+        countStepItems[2] = StringTable.Get(829653549);
+        this.countStepOptions = countStepItems;
+        string[] entrySourceItems = new string[2];
+        entrySourceItems[0] = StringTable.Get(829653558);
+        entrySourceItems[1] = StringTable.Get(829653504);
+        this.entrySourceOptions = entrySourceItems;
         string[] unitItems = new string[5];
         unitItems[0] = StringTable.Get(829653514);
         unitItems[1] = StringTable.Get(829653527);
@@ -222,7 +222,7 @@ public sealed partial class MainForm : Form {
         deviceItems[4] = StringTable.Get(829653964);
         deviceItems[5] = StringTable.Get(829653974);
         deviceItems[6] = StringTable.Get(829653792);
-        this.deviceNames = deviceItems;
+        this.intervalOptions = deviceItems;
         string[] keyMapItems = new string[5];
         keyMapItems[0] = StringTable.Get(829653802);
         keyMapItems[1] = StringTable.Get(829653810);
@@ -265,26 +265,26 @@ public sealed partial class MainForm : Form {
         // A Write that cannot finish within 2500 ms throws TimeoutException instead of blocking
         // the UI thread indefinitely.
         this.Port.WriteTimeout = 2500;
-        this.HandshakeComboBox.DataSource = this.parityOptions;
+        this.PrefixFormatComboBox.DataSource = this.prefixFormatOptions;
         this.CategoryComboBox.DataSource = this.frameOptions;
         this.FontComboBox.DataSource = this.modeOptions;
         this.ToolbarPositionComboBox.DataSource = this.commandOptions;
         this.ThemeComboBox.DataSource = this.channelOptions;
         this.CursorStyleComboBox.DataSource = this.dataBitOptions;
         this.ModeComboBox.DataSource = this.delayOptions;
-        this.ColorSchemeComboBox.DataSource = this.checksumOptions;
-        this.BaudRateComboBox.DataSource = this.packetSizeOptions;
+        this.LayoutComboBox.DataSource = this.layoutOptions;
+        this.WidthComboBox.DataSource = this.widthOptions;
         this.LogLevelComboBox.DataSource = this.dataFormatOptions;
         this.TimestampComboBox.DataSource = this.sessionOptions;
         this.LetterComboBox.DataSource = this.hostOptions;
         this.PatternComboBox.DataSource = this.hostPortOptions;
-        // hostModeOptions and flowOptions hold the same keys but are separate arrays, so these two
-        // combo boxes select independently.
-        this.ParityComboBox.DataSource = this.hostModeOptions;
-        this.DataBitsComboBox.DataSource = this.flowOptions;
-        this.OptionComboBox.DataSource = this.handshakeOptions;
-        this.ExtraComboBox.DataSource = this.stopBitOptions;
-        this.PortNameComboBox.DataSource = this.encodingOptions;
+        // nameStepOptions and filterStepOptions hold the same keys but are separate arrays, so these
+        // two combo boxes select independently.
+        this.NameStepComboBox.DataSource = this.nameStepOptions;
+        this.FilterStepComboBox.DataSource = this.filterStepOptions;
+        this.CountStepComboBox.DataSource = this.countStepOptions;
+        this.SessionStepComboBox.DataSource = this.sessionStepOptions;
+        this.EntrySourceComboBox.DataSource = this.entrySourceOptions;
         this.EndingComboBox.DataSource = this.unitOptions;
         this.ReceiveModeComboBox.DataSource = this.timeoutOptions;
         this.sessionComboBox.DataSource = this.initOptions;
@@ -302,19 +302,19 @@ public sealed partial class MainForm : Form {
         this.NameComboBox.AutoCompleteSource = AutoCompleteSource.ListItems;
         this.FilterComboBox.AutoCompleteMode = AutoCompleteMode.Suggest;
         this.FilterComboBox.AutoCompleteSource = AutoCompleteSource.ListItems;
-        this.LanguageComboBox.DataSource = this.deviceNames;
+        this.IntervalComboBox.DataSource = this.intervalOptions;
         this.KeyMapComboBox.DataSource = this.keyMapOptions;
         this.ChoiceComboBox.AutoCompleteMode = AutoCompleteMode.Suggest;
         this.ChoiceComboBox.AutoCompleteSource = AutoCompleteSource.ListItems;
         // SelectedIndex must be set after DataSource, because an index past the item count throws
-        // ArgumentOutOfRangeException. Index 2 picks the third of the seven deviceNames.
-        this.LanguageComboBox.SelectedIndex = 2;
-        this.HandshakeComboBox.SelectedIndex = 0;
+        // ArgumentOutOfRangeException. Index 2 picks the third of the seven intervalOptions.
+        this.IntervalComboBox.SelectedIndex = 2;
+        this.PrefixFormatComboBox.SelectedIndex = 0;
         this.FontComboBox.SelectedIndex = 0;
-        // Index 1 is the second of the two checksumOptions.
-        this.ColorSchemeComboBox.SelectedIndex = 1;
-        // Index 0 selects a packet size of 16 rather than 24.
-        this.BaudRateComboBox.SelectedIndex = 0;
+        // Index 1 is the second of the two layoutOptions.
+        this.LayoutComboBox.SelectedIndex = 1;
+        // Index 0 selects a width of 16 rather than 24.
+        this.WidthComboBox.SelectedIndex = 0;
         this.ThemeComboBox.SelectedIndex = 0;
         // Index 1 of dataBitOptions selects the value 2, not 1.
         this.CursorStyleComboBox.SelectedIndex = 1;
@@ -375,7 +375,7 @@ public sealed partial class MainForm : Form {
         } else {
             // The port list is bound before any settings are loaded, and only names that opened
             // during the probe appear in it.
-            this.EncodingComboBox.DataSource = portDeviceList;
+            this.PortComboBox.DataSource = portDeviceList;
             // The three loads run only on the path where at least one port opened.
             this.LoadSettingsFromResources();
             this.LoadSettingsFromXml();
@@ -416,8 +416,8 @@ public sealed partial class MainForm : Form {
     private System.Windows.Forms.CheckBox ShowStatusBarCheck;
     private System.Windows.Forms.CheckBox AltMenuCheck;
     private System.Windows.Forms.Label retryLabel;
-    private System.Windows.Forms.ComboBox LanguageComboBox;
-    private System.Windows.Forms.ComboBox EncodingComboBox;
+    private System.Windows.Forms.ComboBox IntervalComboBox;
+    private System.Windows.Forms.ComboBox PortComboBox;
     private System.Windows.Forms.Label portNameLabel;
     private System.Windows.Forms.Label timeoutLabel;
     private System.Windows.Forms.NumericUpDown FirstNumeric;
@@ -444,7 +444,7 @@ public sealed partial class MainForm : Form {
     private System.Windows.Forms.RadioButton binaryRadioButton;
     private System.Windows.Forms.CheckBox ToolTipsCheck;
     private System.Windows.Forms.CheckBox ShowGridCheck;
-    private System.Windows.Forms.ComboBox ColorSchemeComboBox;
+    private System.Windows.Forms.ComboBox LayoutComboBox;
     private System.Windows.Forms.Label frameLabel;
     private System.Windows.Forms.Panel LeftPanel;
     private System.Windows.Forms.CheckBox AnimateCheck;
@@ -503,7 +503,7 @@ public sealed partial class MainForm : Form {
     private System.Windows.Forms.Label ItemIndexLabel;
     private System.Windows.Forms.ContextMenuStrip hostContextMenu;
     private System.Windows.Forms.ToolStripMenuItem hostConnectMenuItem;
-    private System.Windows.Forms.ComboBox ParityComboBox;
+    private System.Windows.Forms.ComboBox NameStepComboBox;
     private System.Windows.Forms.ToolStripMenuItem hostDisconnectMenuItem;
     private System.Windows.Forms.ToolStripSeparator hostMenuSeparatorA;
     private System.Windows.Forms.ToolStripSeparator hostMenuSeparatorB;
@@ -513,15 +513,15 @@ public sealed partial class MainForm : Form {
     private System.Windows.Forms.ComboBox CategoryComboBox;
     private System.Windows.Forms.ToolStripMenuItem stopBitsMenuItem;
     private System.Windows.Forms.ToolStripMenuItem stopBitsResetMenuItem;
-    private System.Windows.Forms.ComboBox DataBitsComboBox;
+    private System.Windows.Forms.ComboBox FilterStepComboBox;
     private System.Windows.Forms.Label limitLabel;
     private System.Windows.Forms.Label flowModeLabel;
     private System.Windows.Forms.Label flowStatusLabel;
     private System.Windows.Forms.Panel RightPanel;
-    private System.Windows.Forms.ComboBox BaudRateComboBox;
+    private System.Windows.Forms.ComboBox WidthComboBox;
     private System.Windows.Forms.Label packetSizeLabel;
     private System.Windows.Forms.Label packetCountLabel;
-    private System.Windows.Forms.ComboBox PortNameComboBox;
+    private System.Windows.Forms.ComboBox EntrySourceComboBox;
     private System.Windows.Forms.ToolStripMenuItem optionsMenuItem;
     private System.Windows.Forms.ToolStripMenuItem checksumResetMenuItem;
     private System.Windows.Forms.ToolStripMenuItem FirstMenuItem;
@@ -534,7 +534,7 @@ public sealed partial class MainForm : Form {
     private System.Windows.Forms.ContextMenuStrip toolContextMenu;
     private System.Windows.Forms.ToolStripMenuItem toolRunMenuItem;
     private System.Windows.Forms.ToolStripMenuItem toolStopMenuItem;
-    private System.Windows.Forms.ComboBox HandshakeComboBox;
+    private System.Windows.Forms.ComboBox PrefixFormatComboBox;
     private System.Windows.Forms.Label ProfileHintLabel;
     private System.Windows.Forms.Label dataLengthLabel;
     private System.Windows.Forms.ComboBox PrefixComboBox;
@@ -574,7 +574,7 @@ public sealed partial class MainForm : Form {
     private System.Windows.Forms.Label timeoutLabelA;
     private System.Windows.Forms.CheckBox EchoCheck;
     private System.Windows.Forms.TextBox timeoutTextBox;
-    private System.Windows.Forms.ComboBox OptionComboBox;
+    private System.Windows.Forms.ComboBox CountStepComboBox;
     private System.Windows.Forms.ComboBox HexPanelComboBox;
     private System.Windows.Forms.ComboBox AsciiPanelComboBox;
     private System.Windows.Forms.ToolStripMenuItem ToolbarMenuItem;
@@ -605,7 +605,7 @@ public sealed partial class MainForm : Form {
     private System.Windows.Forms.NumericUpDown sessionNumeric;
     private System.Windows.Forms.Label sessionLabelA;
     private System.Windows.Forms.Label sessionLabelB;
-    private System.Windows.Forms.ComboBox ExtraComboBox;
+    private System.Windows.Forms.ComboBox SessionStepComboBox;
     private System.Windows.Forms.ToolStripSeparator settingsMenuSeparator;
     private System.Windows.Forms.ToolStripMenuItem languageMenuItem;
     private System.Windows.Forms.ToolStripMenuItem firstLanguageMenuItem;
@@ -627,7 +627,7 @@ public sealed partial class MainForm : Form {
     private AboutForm Options;
     private FilterForm format;
     private int languageIndex;
-    private string[] parityOptions;
+    private string[] prefixFormatOptions;
     private string[] modeOptions;
     private string[] commandOptions;
     private int[] channelOptions;
@@ -636,15 +636,15 @@ public sealed partial class MainForm : Form {
     private string[] frameOptions;
     private string[] dataFormatOptions;
     private string[] sessionOptions;
-    private string[] checksumOptions;
-    private int[] packetSizeOptions;
+    private string[] layoutOptions;
+    private int[] widthOptions;
     private string[] hostOptions;
     private string[] hostPortOptions;
-    private string[] hostModeOptions;
-    private string[] flowOptions;
-    private string[] stopBitOptions;
-    private string[] handshakeOptions;
-    private string[] encodingOptions;
+    private string[] nameStepOptions;
+    private string[] filterStepOptions;
+    private string[] sessionStepOptions;
+    private string[] countStepOptions;
+    private string[] entrySourceOptions;
     private string[] unitOptions;
     private string[] timeoutOptions;
     private string[] initOptions;
@@ -656,7 +656,7 @@ public sealed partial class MainForm : Form {
     private bool canSaveSettings;
     private bool canSaveLists;
     private int retryCount;
-    private string[] deviceNames;
+    private string[] intervalOptions;
     private string[] keyMapOptions;
     private int sendIndex;
     private int historyIndex;
