@@ -469,7 +469,7 @@ public sealed partial class MainForm : Form
                 
     /// <summary>
     /// Runs on the UI thread with one chunk read from the port. Lines split across chunks are
-    /// rejoined through emptyText, which carries a trailing fragment to the next call.
+    /// rejoined through partialLine, which carries a trailing fragment to the next call.
     /// </summary>
     private void AppendReceivedText(string chw)
     {
@@ -497,10 +497,10 @@ public sealed partial class MainForm : Form
                 {
                     // Prepends the fragment left by the previous chunk to this chunk's first
                     // piece.
-                    if (emptyText != string.Empty)
+                    if (partialLine != string.Empty)
                     {
                         string data1 = data[0];
-                        data[0] = emptyText + data1;
+                        data[0] = partialLine + data1;
                     }
                 }
                 // Every piece but the last ended with a line break and is a complete line.
@@ -525,7 +525,7 @@ public sealed partial class MainForm : Form
                     else
                     {
                         // The last piece has no line break yet and is carried to the next call.
-                        emptyText = data[i];
+                        partialLine = data[i];
                     }
                 }
             }

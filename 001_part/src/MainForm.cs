@@ -241,7 +241,7 @@ public sealed partial class MainForm : Form {
         slots[2] = string.Empty;
         slots[3] = string.Empty;
         this.ItemSlots = slots;
-        this.emptyText = string.Empty;
+        this.partialLine = string.Empty;
         // These line-ending characters are carriage return followed by line feed.
         this.carriageReturn = '\r';
         this.lineFeed = '\n';
@@ -666,7 +666,7 @@ public sealed partial class MainForm : Form {
     /// This field is not set in the constructor, so it starts false.
     /// </summary>
     private bool firstLineSkipped;
-    private string emptyText;
+    private string partialLine;
     private char carriageReturn;
     private char lineFeed;
     private char PrimaryFirstChar;
