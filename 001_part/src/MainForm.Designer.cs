@@ -700,7 +700,7 @@ public sealed partial class MainForm : Form
         this.ChoiceComboBox.Name = "ChoiceComboBox";
         this.ChoiceComboBox.Size = new System.Drawing.Size(198, 21);
         this.ChoiceComboBox.TabIndex = 85;
-        this.ChoiceComboBox.TextChanged += new System.EventHandler(this.UpdateLengthW);
+        this.ChoiceComboBox.TextChanged += new System.EventHandler(this.UpdateChoiceLength);
         // 
         // PrimaryTextBox
         // 
@@ -1876,7 +1876,7 @@ public sealed partial class MainForm : Form
         this.ItemTextBox.Name = "ItemTextBox";
         this.ItemTextBox.Size = new System.Drawing.Size(198, 20);
         this.ItemTextBox.TabIndex = 180;
-        this.ItemTextBox.TextChanged += new System.EventHandler(this.OnAuxiliaryChanged);
+        this.ItemTextBox.TextChanged += new System.EventHandler(this.UpdateItemLength);
         this.ItemTextBox.Leave += new System.EventHandler(this.StoreItemText);
         // 
         // TitleTextBox
@@ -2221,7 +2221,7 @@ public sealed partial class MainForm : Form
         this.lookupText.Name = "lookupText";
         this.lookupText.Size = new System.Drawing.Size(198, 20);
         this.lookupText.TabIndex = 190;
-        this.lookupText.TextChanged += new System.EventHandler(this.UpdateLengthE);
+        this.lookupText.TextChanged += new System.EventHandler(this.UpdateLookupLength);
         // 
         // sessionStatusLabel
         // 

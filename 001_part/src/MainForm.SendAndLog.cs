@@ -222,17 +222,17 @@ public sealed partial class MainForm : Form
         this.addressLabel.Text = this.TitleTextBox.Text.Length.ToString();
     }
 
-    private void OnAuxiliaryChanged(object sender, EventArgs e)
+    private void UpdateItemLength(object sender, EventArgs e)
     {
         this.retryLabel.Text = this.ItemTextBox.Text.Length.ToString();
     }
 
-    private void UpdateLengthE(object sender, EventArgs e)
+    private void UpdateLookupLength(object sender, EventArgs e)
     {
         this.sessionStatusLabel.Text = this.lookupText.Text.Length.ToString();
     }
 
-    private void UpdateLengthW(object sender, EventArgs e)
+    private void UpdateChoiceLength(object sender, EventArgs e)
     {
         this.hostModeLabel.Text = this.ChoiceComboBox.Text.Length.ToString();
     }
