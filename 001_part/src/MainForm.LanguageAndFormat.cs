@@ -205,21 +205,21 @@ public sealed partial class MainForm : Form
         switch (this.languageIndex)
         {
             case 0:
-                this.LoadLanguage("melneRelGUI.aU");
+                this.LoadLanguage("melneRelGUI.English");
                 this.firstLanguageMenuItem.Checked = true;
                 this.secondLanguageMenuItem.Checked = false;
                 this.thirdLanguageMenuItem.Checked = false;
                 break;
 
             case 1:
-                this.LoadLanguage("melneRelGUI.aD");
+                this.LoadLanguage("melneRelGUI.German");
                 this.firstLanguageMenuItem.Checked = false;
                 this.secondLanguageMenuItem.Checked = true;
                 this.thirdLanguageMenuItem.Checked = false;
                 break;
 
             case 2:
-                this.LoadLanguage("melneRelGUI.aN");
+                this.LoadLanguage("melneRelGUI.Japanese");
                 this.firstLanguageMenuItem.Checked = false;
                 this.secondLanguageMenuItem.Checked = false;
                 this.thirdLanguageMenuItem.Checked = true;
@@ -228,7 +228,7 @@ public sealed partial class MainForm : Form
             // Any value other than 0, 1 or 2, such as -1 or 3, falls back to the same resources as
             // case 0.
             default:
-                this.LoadLanguage("melneRelGUI.aU");
+                this.LoadLanguage("melneRelGUI.English");
                 this.firstLanguageMenuItem.Checked = true;
                 this.secondLanguageMenuItem.Checked = false;
                 this.thirdLanguageMenuItem.Checked = false;
