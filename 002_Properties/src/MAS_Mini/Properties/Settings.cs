@@ -3,7 +3,7 @@ namespace MAS_Mini.Properties {
 	internal sealed class Settings : System.Configuration.ApplicationSettingsBase {
 		public Settings() {
 		}
-		private static Settings defaultInstance = (Settings)(object)System.Configuration.SettingsBase.Synchronized((System.Configuration.SettingsBase)new Settings());
+		private static Settings defaultInstance = (Settings)System.Configuration.SettingsBase.Synchronized(new Settings());
 		public static Settings Default {
 			get {
 				return defaultInstance;
